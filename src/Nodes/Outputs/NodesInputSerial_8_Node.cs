@@ -1,0 +1,44 @@
+using DynamicData;
+using DynamicData.Binding;
+using FluentModbus;
+using NodeNetwork.Toolkit.ValueNode;
+using NodeNetwork.ViewModels;
+using NodeNetwork.Views;
+using System.Reactive.Linq;
+using ReactiveUI;
+using Splat;
+using System.Net.NetworkInformation;
+using System.Windows.Controls;
+using System.Collections.Immutable;
+using norsalor.ViewModels.Controls;
+using norsalor;
+using System.IO.Ports;
+using IniParser.Model.Configuration;
+using IniParser.Parser;
+using IniParser;
+
+namespace norsalor.Nodes.Outputs
+{
+    public class NodesInputSerial_8_Node : NodeViewModel
+    {
+        static NodesInputSerial_8_Node()
+        {
+            // Maps this node type to the generic NodeView so ReactiveUI can find a view for it;
+            // runs once per type.
+            Locator.CurrentMutable.Register(() => new NodeView(), typeof(IViewFor<NodesInputSerial_8_Node>));
+        }
+
+        public ValueNodeOutputViewModel<int?> IntegerOutput { get; }
+
+        public NodesInputSerial_8_Node()
+        {
+            Name = "PWM Serial input 8";
+
+            // Observable.Return emits 328 once and completes, so this output never changes.
+            IntegerOutput = new ValueNodeOutputViewModel<int?>() { Name = "PWM", Value = Observable.Return<int?>(328) };
+            Outputs.Add(IntegerOutput);
+        }
+
+
+    }
+}

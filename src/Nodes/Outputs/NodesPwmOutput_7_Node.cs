@@ -1,0 +1,48 @@
+using ReactiveUI;
+using NodeNetwork.ViewModels;
+using NodeNetwork.Toolkit.ValueNode;
+using System;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using NodeNetwork.Views;
+using Splat;
+
+namespace norsalor.Nodes.Outputs
+{
+    /// <summary>
+    /// Sink node for output 7. It writes register 193, which sits between outputs 6 and 8.
+    /// </summary>
+    public class NodesPwmOutput_7_Node : NodeViewModel
+    {
+        public ValueNodeInputViewModel<int?> IntegerInput { get; }
+
+        public NodesPwmOutput_7_Node()
+        {
+            this.Name = "PWM Output 7";
+            // The input passes values on only once the graph is valid.
+            this.IntegerInput = new ValueNodeInputViewModel<int?>(ValidationAction.DontPropagate, ValidationAction.WaitForValid) { Name = "PWM Input" };
+            this.Inputs.Add(this.IntegerInput);
+
+            this.WhenAnyObservable(vm => vm.IntegerInput.ValueChanged).Subscribe(input =>
+            {
+                // Values outside 0..3500 and null send nothing. For example, 4000 is dropped and
+                // 1500 is sent.
+                if (input.HasValue && (input.Value >= 0 && input.Value <= 3500))
+                {
+                    IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
+                        ? $"PWM Input [{input.Value}]"
+                        : "PWM Input";
+                    MainWindow.sendToModbus(193, (short)input);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Runs once per type and maps this view model to NodeView in Splat.
+        /// </summary>
+        static NodesPwmOutput_7_Node()
+        {
+            Locator.CurrentMutable.Register(() => new NodeView(), typeof(IViewFor<NodesPwmOutput_7_Node>));
+        }
+    }
+}

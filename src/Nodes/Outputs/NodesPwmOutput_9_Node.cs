@@ -1,0 +1,48 @@
+using ReactiveUI;
+using NodeNetwork.ViewModels;
+using NodeNetwork.Toolkit.ValueNode;
+using System;
+using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using NodeNetwork.Views;
+using Splat;
+
+namespace norsalor.Nodes.Outputs
+{
+    /// <summary>
+    /// Sink node for output 9, the last of the series. It writes register 195.
+    /// </summary>
+    public class NodesPwmOutput_9_Node : NodeViewModel
+    {
+        public ValueNodeInputViewModel<int?> IntegerInput { get; }
+
+        public NodesPwmOutput_9_Node()
+        {
+            this.Name = "PWM Output 9";
+            // The input passes values on only once the graph is valid.
+            this.IntegerInput = new ValueNodeInputViewModel<int?>(ValidationAction.DontPropagate, ValidationAction.WaitForValid) { Name = "PWM Input" };
+            this.Inputs.Add(this.IntegerInput);
+
+            this.WhenAnyObservable(vm => vm.IntegerInput.ValueChanged).Subscribe(input =>
+            {
+                // Values outside 0..3500 and null send nothing, so the short cast below cannot
+                // overflow.
+                if (input.HasValue && (input.Value >= 0 && input.Value <= 3500))
+                {
+                    IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
+                        ? $"PWM Input [{input.Value}]"
+                        : "PWM Input";
+                    MainWindow.sendToModbus(195, (short)input);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Runs once per type and maps this view model to NodeView in Splat.
+        /// </summary>
+        static NodesPwmOutput_9_Node()
+        {
+            Locator.CurrentMutable.Register(() => new NodeView(), typeof(IViewFor<NodesPwmOutput_9_Node>));
+        }
+    }
+}
