@@ -7,7 +7,6 @@ using System.ComponentModel.Design.Serialization;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
-using norsalor.form;
 
 namespace norsalor
 {

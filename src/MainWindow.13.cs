@@ -2,6 +2,7 @@ using FluentModbus;
 using IniParser;
 using IniParser.Model;
 using System.IO.Ports;
+using System.Windows.Forms;
 using System.Net.Mail;
 using System.Threading.Tasks;
 using System.Xml.Linq;

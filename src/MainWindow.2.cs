@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection.Emit;
-using System.Reflection.Metadata.Ecma335;
 using System.Windows.Forms;
 
 using FluentModbus;
@@ -9,7 +8,6 @@ using System.Diagnostics;
 using System.Media;
 using System.Net.Mail;
 using System.Security;
-using static System.Runtime.InteropServices.JavaScript.JSType;
 using System.IO.Ports;
 using System.Xml.Linq;
 using IniParser;

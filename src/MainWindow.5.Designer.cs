@@ -173,7 +173,7 @@ namespace norsalor
             // pictureBox13
             // 
             this.pictureBox13.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureBox13.Image = Properties.Resources.seabex_roll;
+            this.pictureBox13.Image = Properties.Resources.alnelio_roll;
             this.pictureBox13.Location = new System.Drawing.Point(3, 178);
             this.pictureBox13.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.pictureBox13.Name = "pictureBox13";

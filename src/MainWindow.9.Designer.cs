@@ -1,9 +1,5 @@
 using System.IO.Ports;
 using System.Resources;
-using norsalor.Controls;
-using norsalor.Utils;
-using norsalor.FastBoot;
-using norsalor.Scripts;
 using System.Windows.Forms;
 
 namespace norsalor

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NodeNetwork;
 using NodeNetwork.Toolkit.NodeList;
 using NodeNetwork.Toolkit.ValueNode;
-using NodeNetwork.ViewModel;
 using ReactiveUI;
 using System.Drawing.Drawing2D;
 

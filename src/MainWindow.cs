@@ -44,10 +44,6 @@ namespace norsalor
         public static ToolStripStatusLabel statusLabel;
         private ToolStripStatusLabel statusLabelConn;
         private ToolStripSeparator toolStripSeparator;
-        /// <summary>
-        /// Standard Windows Forms container; components added to it are disposed together with it.
-        /// </summary>
-        private IContainer components;
 
         private GroupBox groupBox1;
         private TabControl tabControl_main;

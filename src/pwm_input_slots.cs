@@ -1225,4 +1225,11 @@ namespace norsalor
             ResumeLayout(false);
         }
     }
+
+    /// <summary>
+    /// The same channel picker under the name most callers use.
+    /// </summary>
+    public class pwm_slots : pwm_input_slots
+    {
+    }
 }

@@ -9,7 +9,6 @@ using ReactiveUI;
 using System.Net.NetworkInformation;
 using System.Windows.Controls;
 using System.Collections.Immutable;
-using norsalor.ViewModels.Controls;
 using norsalor;
 using System.IO.Ports;
 using Splat;

@@ -12,7 +12,6 @@ using Splat;
 using System.Net.NetworkInformation;
 using System.Windows.Controls;
 using System.Collections.Immutable;
-using norsalor.ViewModels.Controls;
 using norsalor;
 using System.IO.Ports;
 using IniParser.Model.Configuration;

@@ -1,0 +1,7 @@
+// Stand-in for NodeNetwork: an output port of a node.
+namespace NodeNetwork.ViewModels
+{
+    public class NodeOutputViewModel : Endpoint
+    {
+    }
+}
