@@ -871,18 +871,16 @@ public partial class MainWindow : Form
                 label_vsp2_rpm_sensor_input.Text = addressLookup(readHoldingArray[3]);
                 label_vsp2_rpm_start_switch.Text = addressLookup(readHoldingArray[5]);
 
-                //  Axis x and Y @2149
-                label_vsp2_xaxis_input.Text = addressLookup(readHoldingArray[10]);
-                label_vsp2_yaxis_input.Text = addressLookup(readHoldingArray[11]);
+                //  Axis x and Y @2157
+                label_vsp2_xaxis_input.Text = addressLookup(readHoldingArray[18]);
+                label_vsp2_yaxis_input.Text = addressLookup(readHoldingArray[19]);
 
-                // RPM SPINUP @2148
+                // RPM SPINUP @2147
                 try
                 {
-                    if (readHoldingArray[9] > 0 && readHoldingArray[9] <= 2501)
+                    if (readHoldingArray[8] > 0 && readHoldingArray[8] <= 2501)
                     {
-                        numericUpDown_vsp2_rpm_spinup.Value = readHoldingArray[9];
-
-                        MessageBox.Show(readHoldingArray[9] + "  @ VSP2", "Modbus error");
+                        numericUpDown_vsp2_rpm_spinup.Value = readHoldingArray[8];
                     }
 
                 }
@@ -909,12 +907,12 @@ public partial class MainWindow : Form
 
 
 
-                // RING CENTER X @2153
+                // RING CENTER X @2151
                 try
                 {
-                    if (readHoldingArray[14] > 0 && readHoldingArray[14] <= 2501)
+                    if (readHoldingArray[12] > 0 && readHoldingArray[12] <= 2501)
                     {
-                        numericUpDown_vsp2_ring_xcenter.Value = readHoldingArray[14];
+                        numericUpDown_vsp2_ring_xcenter.Value = readHoldingArray[12];
                     }
 
                 }
@@ -924,12 +922,12 @@ public partial class MainWindow : Form
                 }
 
 
-                // RING CENTER Y @2154
+                // RING CENTER Y @2152
                 try
                 {
-                    if (readHoldingArray[15] > 0 && readHoldingArray[15] <= 2501)
+                    if (readHoldingArray[13] > 0 && readHoldingArray[13] <= 2501)
                     {
-                        numericUpDown_vsp2_ring_ycenter.Value = readHoldingArray[15];
+                        numericUpDown_vsp2_ring_ycenter.Value = readHoldingArray[13];
                     }
 
                 }

@@ -487,6 +487,8 @@ namespace norsalor
             if (tabControl_main.SelectedTab == tabPage_navigation)
             {
                 begin_thrusters_stream();
+                // The first page is already selected, so its own handler does not run.
+                tabControl_navigation_SelectedIndexChanged(sender, e);
             }
 
             // conditional cancels usart8 stream
@@ -631,7 +633,7 @@ namespace norsalor
                         1 // the number of desired values
                     );
 
-                    UpdateStatusStripText("Save to flash command sent");
+                    UpdateStatusStripText("Load default values command sent");
                 }
                 catch
                 {

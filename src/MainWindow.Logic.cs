@@ -798,14 +798,17 @@ namespace norsalor
         }
 
         /// <summary>
-        /// Selecting the heading tab loads its settings and starts polling. Selecting any other tab
-        /// stops the poll loop at its next check.
+        /// Selecting the heading or stabilizers tab loads the heading settings and starts polling,
+        /// since both show heading, roll and pitch. Selecting any other tab stops the poll loop at
+        /// its next check.
         /// </summary>
         private void tabControl_navigation_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Check if the "Heading" tab is selected
-            if (tabControl_navigation.SelectedTab == tabPage_heading)
+            // Check if the "Heading" or "Stabilizers" tab is selected
+            if (tabControl_navigation.SelectedTab == tabPage_heading || tabControl_navigation.SelectedTab == tabPage_stabilizers)
             {
+                // The poll of the page left behind stops before the new one starts.
+                _cancellationTokenSourceHeading?.Cancel();
                 initialize_heading();
             }
             else

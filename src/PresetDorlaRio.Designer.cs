@@ -390,6 +390,7 @@ namespace norsalor {
             label_input_dp_onoff.Size = new Size(35, 15);
             label_input_dp_onoff.TabIndex = 11;
             label_input_dp_onoff.Text = "none";
+            label_input_dp_onoff.Click += label_input_dp_onoff_Click;
             // 
             // label_input_traversing
             // 
@@ -402,6 +403,7 @@ namespace norsalor {
             label_input_traversing.Size = new Size(35, 15);
             label_input_traversing.TabIndex = 10;
             label_input_traversing.Text = "none";
+            label_input_traversing.Click += label_input_traversing_Click;
             // 
             // label_input_steering
             // 

@@ -84,6 +84,7 @@ namespace norsalor {
                 if(result == DialogResult.OK) {
                     int selectedOption = dialog.SelectedOption;
                     ((Label) sender).Text = dialog.SelectedText;
+                    input_rpm_enable_channel.value = (short)selectedOption;
                 } else {
                     MessageBox.Show("No option selected.");
                 }
@@ -108,7 +109,35 @@ namespace norsalor {
                 if(result == DialogResult.OK) {
                     int selectedOption = dialog.SelectedOption;
                     ((Label) sender).Text = dialog.SelectedText;
-                    input_rpm_enable_channel.value = (short)selectedOption;
+                    input_bowthrusters_enable_channel.value = (short)selectedOption;
+                } else {
+                    MessageBox.Show("No option selected.");
+                }
+            }
+        }
+
+        private void label_input_dp_onoff_Click(object sender, EventArgs e) {
+            using(pwm_input_slots dialog = new pwm_input_slots()) {
+                DialogResult result = dialog.ShowDialog();
+
+                if(result == DialogResult.OK) {
+                    int selectedOption = dialog.SelectedOption;
+                    ((Label) sender).Text = dialog.SelectedText;
+                    input_dp_enable_channel.value = (short)selectedOption;
+                } else {
+                    MessageBox.Show("No option selected.");
+                }
+            }
+        }
+
+        private void label_input_traversing_Click(object sender, EventArgs e) {
+            using(pwm_input_slots dialog = new pwm_input_slots()) {
+                DialogResult result = dialog.ShowDialog();
+
+                if(result == DialogResult.OK) {
+                    int selectedOption = dialog.SelectedOption;
+                    ((Label) sender).Text = dialog.SelectedText;
+                    input_traversing_channel.value = (short)selectedOption;
                 } else {
                     MessageBox.Show("No option selected.");
                 }
