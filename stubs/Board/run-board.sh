@@ -4,6 +4,8 @@
 # lists), and the board program (Board.exe) on the other side, $BOARD_SIDE.
 # Usage: run-board.sh [addr=value | first-last=value ...]   Build first: (cd stubs/Board && dotnet build)
 # Runs until the board ends or the script gets INT/TERM; then stops socat and the board.
+# The board starts with the values a configured board holds (DEFAULTS), so every control the
+# program loads at connect is in range; arguments given here come after them and win.
 set -u
 
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -11,6 +13,9 @@ PORT="${PORT:-/dev/ttyUSB0}"
 BOARD_SIDE="${BOARD_SIDE:-/tmp/norsalor-board.$$}"
 exe="$here/bin/Debug/net48/Board.exe"
 socat_pid=
+DEFAULTS="150-161=1000 162-173=2000 509-514=1500 907=1500 909=50 922=1500 924=50 1288-1289=50
+ 1324-1325=1500 1326-1327=10 1334-1335=1500 1336-1337=10 2111=500 2118=1200 2124-2125=1500 2128=100
+ 2141=500 2147=1200 2151-2152=1500 2155=100"
 board_pid=
 
 cleanup()
@@ -48,6 +53,6 @@ fi
 
 # In the background with wait, so INT/TERM run the trap at once (bash delays traps
 # until a foreground command ends).
-mono "$exe" "$BOARD_SIDE" "$@" &
+mono "$exe" "$BOARD_SIDE" $DEFAULTS "$@" &
 board_pid=$!
 wait "$board_pid"

@@ -1,0 +1,167 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using FluentModbus;
+
+namespace norsalor.Tests
+{
+    /// <summary>
+    /// The program as a user meets it: the board stand-in on /dev/ttyUSB0, a scratch working
+    /// folder, and MainWindow built as Program builds it. Modal dialogs are answered from a timer
+    /// by the queued answers, message boxes are closed and their texts kept in Messages.
+    /// </summary>
+    public sealed class Harness : IDisposable
+    {
+        private static readonly string Root = FindRoot();
+        private readonly Process _board;
+        private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 50 };
+        private readonly Queue<Action<Form>> _answers = new Queue<Action<Form>>();
+        public readonly List<string> Messages = new List<string>();
+        public readonly string Folder;
+        public MainWindow Window;
+
+        public Harness(string boardArgs = "", string disclaimer = "1", bool open = true)
+        {
+            Folder = Path.Combine(Path.GetTempPath(), "norsalor-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            Directory.SetCurrentDirectory(Folder);
+            if (disclaimer != null)
+            {
+                File.WriteAllText("config.ini", "[meta]\nloglevel = error\nsku = 1504\ndisclaimer = " + disclaimer
+                    + "\n\n[configuration]\ncurrent_project = default.vcfg\n");
+            }
+            _board = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "stubs/Board/run-board.sh") + " " + boardArgs)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            if (!_board.StandardOutput.ReadLine().StartsWith("Board ready"))
+            {
+                throw new InvalidOperationException("board stand-in did not start");
+            }
+            _timer.Tick += (s, e) => AnswerDialogs();
+            _timer.Start();
+            if (open)
+            {
+                Open();
+            }
+        }
+
+        public void Open()
+        {
+            Window = new MainWindow();
+            Window.Show();
+            Pump();
+        }
+
+        public void Connect()
+        {
+            Click("button_mbus_connect");
+            Pump();
+        }
+
+        /// <summary>The next modal dialog (other than a message box) gets this answer.</summary>
+        public void Answer(Action<Form> answer) => _answers.Enqueue(answer);
+
+        public void Click(string button) => Get<Button>(button).PerformClick();
+
+        public T Get<T>(string field) => (T)Field(field).GetValue(Window);
+
+        public void Set(string control, decimal value) => Get<NumericUpDown>(control).Value = value;
+
+        public void Check(string control, bool value = true)
+        {
+            var box = Get<Control>(control);
+            if (box is RadioButton radio) radio.Checked = value; else ((CheckBox)box).Checked = value;
+        }
+
+        public string Text(string control) => Get<Control>(control).Text;
+
+        public string Status => MainWindow.statusLabel.Text;
+
+        /// <summary>Reads registers from the board through the program's own link.</summary>
+        public short Register(int address)
+        {
+            var client = (ModbusRtuClient)Field("_client").GetValue(null);
+            return client.ReadHoldingRegisters<short>(10, address, 1)[0];
+        }
+
+        public string Ini(string file, string section, string key) =>
+            new IniParser.FileIniDataParser().ReadFile(Path.Combine(Folder, file))[section][key];
+
+        /// <summary>Runs the message loop until the condition holds or the time runs out.</summary>
+        public bool Pump(Func<bool> until = null, int milliseconds = 300)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < (until == null ? milliseconds : 5000))
+            {
+                Application.DoEvents();
+                if (until != null && until()) return true;
+                Thread.Sleep(10);
+            }
+            return until == null;
+        }
+
+        /// <summary>Picks PWM input N (1-6) in the channel picker the next click opens.</summary>
+        public void Pick(int input) => Answer(form =>
+        {
+            ((RadioButton)Field(typeof(pwm_input_slots), "radioButton_pwmin_" + input).GetValue(form)).Checked = true;
+            ((Button)Field(typeof(pwm_input_slots), "button_ok").GetValue(form)).PerformClick();
+        });
+
+        /// <summary>Types a name into the TextInputPopup the next click opens and presses OK.</summary>
+        public void Type(string text) => Answer(form =>
+        {
+            ((TextInputPopup)form).EnteredText = text;
+            form.DialogResult = DialogResult.OK;
+        });
+
+        private void AnswerDialogs()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (form == Window || !form.Visible || !form.Modal && !form.GetType().Name.Contains("MessageBox")) continue;
+                if (form.GetType().Name.Contains("MessageBox"))
+                {
+                    Messages.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                    form.Close();
+                }
+                else if (_answers.Count > 0)
+                {
+                    _answers.Dequeue()(form);
+                }
+                else
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        private FieldInfo Field(string name) => Field(typeof(MainWindow), name);
+
+        private static FieldInfo Field(Type type, string name) =>
+            type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+            ?? Field(type.BaseType, name);
+
+        private static string FindRoot()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "norsalor.slnx"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        public void Dispose()
+        {
+            _timer.Stop();
+            if (Window != null && !Window.IsDisposed)
+            {
+                Window.Close();
+                Window.Dispose();
+            }
+            Pump();
+            Process.Start("kill", "-TERM " + _board.Id).WaitForExit();
+            _board.WaitForExit(5000);
+        }
+    }
+}
