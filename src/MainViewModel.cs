@@ -47,6 +47,7 @@ namespace norsalor
             ListViewModel.AddNodeType(() => new NodesInputPin_4_Node());
             ListViewModel.AddNodeType(() => new NodesInputPin_5_Node());
             ListViewModel.AddNodeType(() => new NodesInputPin_6_Node());
+            ListViewModel.AddNodeType(() => new Nodes.NodesInputViewModel());
 
             ListViewModel.AddNodeType(() => new NodesInputSerial_1_Node());
             ListViewModel.AddNodeType(() => new NodesInputSerial_2_Node());
@@ -64,6 +65,7 @@ namespace norsalor
             ListViewModel.AddNodeType(() => new NodesInputSerial_14_Node());
             ListViewModel.AddNodeType(() => new NodesInputSerial_15_Node());
             ListViewModel.AddNodeType(() => new NodesInputSerial_16_Node());
+            ListViewModel.AddNodeType(() => new Nodes.NodesSerialInputViewModel());
 
             ListViewModel.AddNodeType(() => new NodesPwmOutput_1_Node());
             ListViewModel.AddNodeType(() => new NodesPwmOutput_2_Node());

@@ -49,7 +49,7 @@ namespace norsalor.Nodes.Outputs
             EscOutput = new ValueNodeOutputViewModel<int?>
             {
                 Name = "ESC Output",
-                Value = Observable.Return<int?>(1295)
+                Value = Observable.Return<int?>(888)
             };
 
             // Observable.Return gives a single fixed constant; the inputs never change this

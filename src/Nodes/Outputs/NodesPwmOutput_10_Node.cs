@@ -32,7 +32,7 @@ namespace norsalor.Nodes.Outputs
             Inputs.Add(IntegerInput);
 
           
-            // Each non-null value from 0 to 3500 updates the label and goes to register 196.
+            // Each non-null value from 0 to 3500 updates the label and goes to register 195.
             this.WhenAnyObservable(vm => vm.IntegerInput.ValueChanged).Subscribe(input =>
             {
                 if (input != null)
@@ -42,7 +42,7 @@ namespace norsalor.Nodes.Outputs
                     if (input >= 0 && input <= 3500)
                     {
                         ((ValueNodeInputViewModel<int?>)Inputs.Items.ElementAt(0)).Name = input.HasValue ? $"PWM Input [{input.Value}]" : "PWM Input";
-                        MainWindow.sendToModbus(196, (short)input);
+                        MainWindow.sendToModbus(195, (short)input);
                     }
                 }
             });

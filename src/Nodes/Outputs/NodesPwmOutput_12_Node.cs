@@ -29,7 +29,7 @@ namespace norsalor.Nodes.Outputs
             Inputs.Add(IntegerInput);
 
           
-            // Each non-null value from 0 to 3500 updates the label and goes to register 198; the
+            // Each non-null value from 0 to 3500 updates the label and goes to register 197; the
             // short cast cannot overflow in that range.
             this.WhenAnyObservable(vm => vm.IntegerInput.ValueChanged).Subscribe(input =>
             {
@@ -40,7 +40,7 @@ namespace norsalor.Nodes.Outputs
                     if (input >= 0 && input <= 3500)
                     {
                         ((ValueNodeInputViewModel<int?>)Inputs.Items.ElementAt(0)).Name = input.HasValue ? $"PWM Input [{input.Value}]" : "PWM Input";
-                        MainWindow.sendToModbus(198, (short)input);
+                        MainWindow.sendToModbus(197, (short)input);
                     }
                 }
             });

@@ -37,7 +37,7 @@ namespace norsalor.Nodes.Outputs
             IntegerInput = new ValueNodeInputViewModel<int?>() { Name = "PWM Input" };
             Inputs.Add(IntegerInput);
 
-            // Each non-null value from 0 to 3500 updates the label and goes to register 189; the
+            // Each non-null value from 0 to 3500 updates the label and goes to register 188; the
             // short cast cannot overflow in that range.
             this.WhenAnyObservable(vm => vm.IntegerInput.ValueChanged).Subscribe(input =>
             {
@@ -48,7 +48,7 @@ namespace norsalor.Nodes.Outputs
                     if (input >= 0 && input <= 3500)
                     {
                         ((ValueNodeInputViewModel<int?>)Inputs.Items.ElementAt(0)).Name = input.HasValue ? $"PWM Input [{input.Value}]" : "PWM Input";
-                        MainWindow.sendToModbus(189, (short)input);
+                        MainWindow.sendToModbus(188, (short)input);
                     }
                 }
             });

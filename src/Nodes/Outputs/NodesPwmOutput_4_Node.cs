@@ -10,7 +10,7 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// Sink node with one input. Outputs 4 to 9 each write their own register, 190 through 195 in
+    /// Sink node with one input. Outputs 4 to 9 each write their own register, 189 through 194 in
     /// order.
     /// </summary>
     public class NodesPwmOutput_4_Node : NodeViewModel
@@ -32,7 +32,7 @@ namespace norsalor.Nodes.Outputs
                     IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                         ? $"PWM Input [{input.Value}]"
                         : "PWM Input";
-                    MainWindow.sendToModbus(190, (short)input);
+                    MainWindow.sendToModbus(189, (short)input);
                 }
             });
         }

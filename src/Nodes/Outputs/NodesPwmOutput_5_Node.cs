@@ -10,8 +10,8 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// Sink node for output 5. Output 4 uses register 190, output 6 uses 192, and this one uses
-    /// 191.
+    /// Sink node for output 5. Output 4 uses register 189, output 6 uses 191, and this one uses
+    /// 190.
     /// </summary>
     public class NodesPwmOutput_5_Node : NodeViewModel
     {
@@ -33,7 +33,7 @@ namespace norsalor.Nodes.Outputs
                     IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                         ? $"PWM Input [{input.Value}]"
                         : "PWM Input";
-                    MainWindow.sendToModbus(191, (short)input);
+                    MainWindow.sendToModbus(190, (short)input);
                 }
             });
         }

@@ -10,7 +10,7 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// Sink node for output 6. It writes register 192, next to outputs 5 and 7 at 191 and 193.
+    /// Sink node for output 6. It writes register 191, next to outputs 5 and 7 at 190 and 192.
     /// </summary>
     public class NodesPwmOutput_6_Node : NodeViewModel
     {
@@ -32,7 +32,7 @@ namespace norsalor.Nodes.Outputs
                     IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                         ? $"PWM Input [{input.Value}]"
                         : "PWM Input";
-                    MainWindow.sendToModbus(192, (short)input);
+                    MainWindow.sendToModbus(191, (short)input);
                 }
             });
         }

@@ -10,7 +10,7 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// Sink node for output 7. It writes register 193, which sits between outputs 6 and 8.
+    /// Sink node for output 7. It writes register 192, which sits between outputs 6 and 8.
     /// </summary>
     public class NodesPwmOutput_7_Node : NodeViewModel
     {
@@ -32,7 +32,7 @@ namespace norsalor.Nodes.Outputs
                     IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                         ? $"PWM Input [{input.Value}]"
                         : "PWM Input";
-                    MainWindow.sendToModbus(193, (short)input);
+                    MainWindow.sendToModbus(192, (short)input);
                 }
             });
         }

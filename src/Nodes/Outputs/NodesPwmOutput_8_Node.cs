@@ -10,7 +10,7 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// Sink node for output 8. It writes register 194, one above output 7.
+    /// Sink node for output 8. It writes register 193, one above output 7.
     /// </summary>
     public class NodesPwmOutput_8_Node : NodeViewModel
     {
@@ -32,7 +32,7 @@ namespace norsalor.Nodes.Outputs
                     IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                         ? $"PWM Input [{input.Value}]"
                         : "PWM Input";
-                    MainWindow.sendToModbus(194, (short)input);
+                    MainWindow.sendToModbus(193, (short)input);
                 }
             });
         }

@@ -10,7 +10,7 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// Sink node for output 9, the last of the series. It writes register 195.
+    /// Sink node for output 9, the last of the series. It writes register 194.
     /// </summary>
     public class NodesPwmOutput_9_Node : NodeViewModel
     {
@@ -32,7 +32,7 @@ namespace norsalor.Nodes.Outputs
                     IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                         ? $"PWM Input [{input.Value}]"
                         : "PWM Input";
-                    MainWindow.sendToModbus(195, (short)input);
+                    MainWindow.sendToModbus(194, (short)input);
                 }
             });
         }

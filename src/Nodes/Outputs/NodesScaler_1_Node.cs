@@ -10,8 +10,8 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// Node with one input and one output. All four scaler nodes write the same registers, 1230 and
-    /// 1243.
+    /// Node with one input and one output. Scaler 1 writes its enable at 1320 and its input at
+    /// 1322.
     /// </summary>
     public class NodesScaler_1_Node : NodeViewModel
     {
@@ -25,8 +25,8 @@ namespace norsalor.Nodes.Outputs
             this.Inputs.Add(this.IntegerInput);
 
             this.IntegerOutput = new ValueNodeOutputViewModel<int?> { Name = "PWM Output" };
-            // The output is a constant 1256 and never follows the input value.
-            this.IntegerOutput.Value = Observable.Return((int?)1256);
+            // The output is a constant 1329 and never follows the input value.
+            this.IntegerOutput.Value = Observable.Return((int?)1329);
             this.Outputs.Add(this.IntegerOutput);
 
             this.WhenAnyObservable(vm => vm.IntegerInput.ValueChanged).Subscribe(input =>
@@ -39,9 +39,9 @@ namespace norsalor.Nodes.Outputs
                         IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                         ? $"PWM Input [{input.Value}]"
                         : "PWM Input";
-                        // Writes 1 to register 1230 before the input value goes to 1243.
-                        MainWindow.sendToModbus(1230, 1);
-                        MainWindow.sendToModbus(1243, (short)input);
+                        // Writes 1 to register 1320 before the input value goes to 1322.
+                        MainWindow.sendToModbus(1320, 1);
+                        MainWindow.sendToModbus(1322, (short)input);
                     }
                 }
                 else

@@ -10,7 +10,7 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// This scaler writes registers 1230 and 1243, the same ones as scalers 1, 3 and 4.
+    /// This scaler writes registers 1321 and 1323; scalers 1, 3 and 4 have their own.
     /// </summary>
     public class NodesScaler_2_Node : NodeViewModel
     {
@@ -39,9 +39,9 @@ namespace norsalor.Nodes.Outputs
                         IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                             ? $"PWM Input [{input.Value}]"
                             : "PWM Input";
-                        // Register 1230 gets 1 before register 1243 gets the value.
-                        MainWindow.sendToModbus(1230, 1);
-                        MainWindow.sendToModbus(1243, (short)input);
+                        // Register 1321 gets 1 before register 1323 gets the value.
+                        MainWindow.sendToModbus(1321, 1);
+                        MainWindow.sendToModbus(1323, (short)input);
                     }
                 }
                 else

@@ -10,7 +10,7 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// This scaler writes registers 1230 and 1243, the same ones as the other three scalers.
+    /// This scaler writes registers 1330 and 1332; the other three scalers have their own.
     /// </summary>
     public class NodesScaler_3_Node : NodeViewModel
     {
@@ -39,9 +39,9 @@ namespace norsalor.Nodes.Outputs
                         IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                             ? $"PWM Input [{input.Value}]"
                             : "PWM Input";
-                        // Sets register 1230 to 1, then writes the input value to 1243.
-                        MainWindow.sendToModbus(1230, 1);
-                        MainWindow.sendToModbus(1243, (short)input);
+                        // Sets register 1330 to 1, then writes the input value to 1332.
+                        MainWindow.sendToModbus(1330, 1);
+                        MainWindow.sendToModbus(1332, (short)input);
                     }
                 }
                 else

@@ -10,7 +10,7 @@ using Splat;
 namespace norsalor.Nodes.Outputs
 {
     /// <summary>
-    /// This scaler writes registers 1230 and 1243, the same ones as scalers 1 to 3.
+    /// This scaler writes registers 1331 and 1333; scalers 1 to 3 have their own.
     /// </summary>
     public class NodesScaler_4_Node : NodeViewModel
     {
@@ -39,9 +39,9 @@ namespace norsalor.Nodes.Outputs
                         IntegerInput.Name = input.HasValue && (input.Value >= 0 && input.Value <= 3500)
                             ? $"PWM Input [{input.Value}]"
                             : "PWM Input";
-                        // Writes 1 to register 1230 first, then the input value to 1243.
-                        MainWindow.sendToModbus(1230, 1);
-                        MainWindow.sendToModbus(1243, (short)input);
+                        // Writes 1 to register 1331 first, then the input value to 1333.
+                        MainWindow.sendToModbus(1331, 1);
+                        MainWindow.sendToModbus(1333, (short)input);
                     }
                 }
                 else

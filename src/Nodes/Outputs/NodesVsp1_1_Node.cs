@@ -90,11 +90,10 @@ public class NodesVsp1_1_Node : NodeViewModel
             {
                 // For example, a link carrying 12 relabels the port "X-Axis input [12]".
                 XAxisInput.Name = input != null ? $"X-Axis input [{input}]" : "X-Axis input";
-                // Register 1270 is set to 1 before the value goes to 1276. Every input of both
-                // controller nodes writes this same register pair, so the device holds only the
-                // latest value.
-                MainWindow.sendToModbus(1270, 1);
-                MainWindow.sendToModbus(1276, (short)input);
+                // Register 2109, the VSP 1 enable, is set to 1 before the value goes to 2130, the
+                // X-axis source. The other inputs do the same with 2131, 2112 and 2114.
+                MainWindow.sendToModbus(2109, 1);
+                MainWindow.sendToModbus(2130, (short)input);
             };
         });
         this.WhenAnyObservable(vm => vm.YAxisInput.ValueChanged).Subscribe((int? input) =>
@@ -102,8 +101,8 @@ public class NodesVsp1_1_Node : NodeViewModel
             if (input >= 0 && input <= 3500)
             {
                 YAxisInput.Name = input != null ? $"Y-Axis input [{input}]" : "Y-Axis input";
-                MainWindow.sendToModbus(1270, 1);
-                MainWindow.sendToModbus(1276, (short)input);
+                MainWindow.sendToModbus(2109, 1);
+                MainWindow.sendToModbus(2131, (short)input);
             };
         });
         this.WhenAnyObservable(vm => vm.RpmSensorInput.ValueChanged).Subscribe((int? input) =>
@@ -111,8 +110,8 @@ public class NodesVsp1_1_Node : NodeViewModel
             if (input >= 0 && input <= 3500)
             {
                 RpmSensorInput.Name = input != null ? $"RPM sensor [{input}]" : "RPM sensor";
-                MainWindow.sendToModbus(1270, 1);
-                MainWindow.sendToModbus(1276, (short)input);
+                MainWindow.sendToModbus(2109, 1);
+                MainWindow.sendToModbus(2112, (short)input);
             };
         });
         this.WhenAnyObservable(vm => vm.RpmSwitchInput.ValueChanged).Subscribe((int? input) =>
@@ -120,8 +119,8 @@ public class NodesVsp1_1_Node : NodeViewModel
             if (input >= 0 && input <= 3500)
             {
                 RpmSwitchInput.Name = input != null ? $"Motor switch [{input}]" : "Motor switch";
-                MainWindow.sendToModbus(1270, 1);
-                MainWindow.sendToModbus(1276, (short)input);
+                MainWindow.sendToModbus(2109, 1);
+                MainWindow.sendToModbus(2114, (short)input);
             };
         });
     }

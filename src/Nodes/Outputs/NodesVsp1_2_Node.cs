@@ -10,8 +10,8 @@ using Splat;
 namespace norsalor.Nodes.Outputs;
 
 /// <summary>
-/// View model for the second propulsion controller. It has the same ports and Modbus writes as the
-/// VSP 1 node and differs only in its name and output channel numbers.
+/// View model for the second propulsion controller. It has the same ports as the VSP 1 node and
+/// differs in its name, its Modbus registers and its output channel numbers.
 /// </summary>
 public class NodesVsp1_2_Node : NodeViewModel
 {
@@ -89,11 +89,10 @@ public class NodesVsp1_2_Node : NodeViewModel
             if (input >= 0 && input <= 3500)
             {
                 XAxisInput.Name = input != null ? $"X-Axis input [{input}]" : "X-Axis input";
-                // Register 1270 is set to 1 before the value goes to 1276. These are the same
-                // registers the VSP 1 node writes, so the most recent change from either node is
-                // the one held.
-                MainWindow.sendToModbus(1270, 1);
-                MainWindow.sendToModbus(1276, (short)input);
+                // Register 2139, the VSP 2 enable, is set to 1 before the value goes to 2157, the
+                // X-axis source. The other inputs do the same with 2158, 2142 and 2144.
+                MainWindow.sendToModbus(2139, 1);
+                MainWindow.sendToModbus(2157, (short)input);
             };
         });
         this.WhenAnyObservable(vm => vm.YAxisInput.ValueChanged).Subscribe((int? input) =>
@@ -101,8 +100,8 @@ public class NodesVsp1_2_Node : NodeViewModel
             if (input >= 0 && input <= 3500)
             {
                 YAxisInput.Name = input != null ? $"Y-Axis input [{input}]" : "Y-Axis input";
-                MainWindow.sendToModbus(1270, 1);
-                MainWindow.sendToModbus(1276, (short)input);
+                MainWindow.sendToModbus(2139, 1);
+                MainWindow.sendToModbus(2158, (short)input);
             };
         });
         this.WhenAnyObservable(vm => vm.RpmSensorInput.ValueChanged).Subscribe((int? input) =>
@@ -110,8 +109,8 @@ public class NodesVsp1_2_Node : NodeViewModel
             if (input >= 0 && input <= 3500)
             {
                 RpmSensorInput.Name = input != null ? $"RPM sensor [{input}]" : "RPM sensor";
-                MainWindow.sendToModbus(1270, 1);
-                MainWindow.sendToModbus(1276, (short)input);
+                MainWindow.sendToModbus(2139, 1);
+                MainWindow.sendToModbus(2142, (short)input);
             };
         });
         this.WhenAnyObservable(vm => vm.RpmSwitchInput.ValueChanged).Subscribe((int? input) =>
@@ -119,8 +118,8 @@ public class NodesVsp1_2_Node : NodeViewModel
             if (input >= 0 && input <= 3500)
             {
                 RpmSwitchInput.Name = input != null ? $"Motor switch [{input}]" : "Motor switch";
-                MainWindow.sendToModbus(1270, 1);
-                MainWindow.sendToModbus(1276, (short)input);
+                MainWindow.sendToModbus(2139, 1);
+                MainWindow.sendToModbus(2144, (short)input);
             };
         });
     }

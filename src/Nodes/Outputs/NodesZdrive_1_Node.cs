@@ -54,7 +54,7 @@ namespace norsalor.Nodes.Outputs {
             // Initialize the output
             AzimuthOutput = new ValueNodeOutputViewModel<int?> {
                 Name = "Azimuth PWM",
-                Value = Observable.Return<int?>(2116)
+                Value = Observable.Return<int?>(911)
             };
 
             // The value comes from Observable.Return, so this output emits one fixed constant and
@@ -64,7 +64,7 @@ namespace norsalor.Nodes.Outputs {
 
             ThrustOutput = new ValueNodeOutputViewModel<int?> {
                 Name = "Thrust PWM",
-                Value = Observable.Return<int?>(2117)
+                Value = Observable.Return<int?>(912)
             };
 
             this.Outputs.Add(ThrustOutput);
@@ -83,10 +83,10 @@ namespace norsalor.Nodes.Outputs {
                         AzimuthInput.Name = input != null ? $"Azimuth input [{input.Value}]" : "Azimuth input";
                         // Both writes run on every accepted value, the flag register first and
                         // then the channel number.
-                        MainWindow.sendToModbus(1270, 1);
+                        MainWindow.sendToModbus(900, 1);
                         // The cast to short cannot overflow because the range check caps the value
                         // at 3500, well under 32767.
-                        MainWindow.sendToModbus(1276, (short)input);
+                        MainWindow.sendToModbus(902, (short)input);
 
                     }
                 });
@@ -97,8 +97,8 @@ namespace norsalor.Nodes.Outputs {
                     if ((input != null) && (input <= 3500) && (input >= 0))
                     {
                         ThrustInput.Name = input != null ? $"Thrust input [{input.Value}]" : "Thrust input";
-                        MainWindow.sendToModbus(1270, 1);
-                        MainWindow.sendToModbus(1276, (short)input);
+                        MainWindow.sendToModbus(900, 1);
+                        MainWindow.sendToModbus(903, (short)input);
 
                     }
                 });
@@ -113,8 +113,8 @@ namespace norsalor.Nodes.Outputs {
                     if ((input <= 3500) && (input >= 0))
                     {
                         TraversingInput.Name = input != null ? $"Traversing input [{input.Value}]" : "Traversing input (optional)";
-                        MainWindow.sendToModbus(1270, 1);
-                        MainWindow.sendToModbus(1276, (short)input);
+                        MainWindow.sendToModbus(900, 1);
+                        MainWindow.sendToModbus(905, (short)input);
                     }
                     }
                     else {
@@ -129,8 +129,8 @@ namespace norsalor.Nodes.Outputs {
                     if (input != null) {
                         if ((input <= 3500) && (input >= 0)) {
                             DpEnableSwitch.Name = input != null ? $"DP enable switch [{input.Value}]" : "DP enable switch (optional)";
-                            MainWindow.sendToModbus(1270, 1);
-                            MainWindow.sendToModbus(1276, (short)input);
+                            MainWindow.sendToModbus(900, 1);
+                            MainWindow.sendToModbus(906, (short)input);
 
                         }
                     }

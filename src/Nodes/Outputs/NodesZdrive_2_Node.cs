@@ -54,7 +54,7 @@ namespace norsalor.Nodes.Outputs {
             // Initialize the output
             AzimuthOutput = new ValueNodeOutputViewModel<int?> {
                 Name = "Azimuth PWM",
-                Value = Observable.Return<int?>(2116)
+                Value = Observable.Return<int?>(926)
             };
 
             // Observable.Return makes this output a single fixed constant; input changes never
@@ -64,7 +64,7 @@ namespace norsalor.Nodes.Outputs {
 
             ThrustOutput = new ValueNodeOutputViewModel<int?> {
                 Name = "Thrust PWM",
-                Value = Observable.Return<int?>(2117)
+                Value = Observable.Return<int?>(927)
             };
 
             this.Outputs.Add(ThrustOutput);
@@ -83,10 +83,10 @@ namespace norsalor.Nodes.Outputs {
                         AzimuthInput.Name = input != null ? $"Azimuth input [{input.Value}]" : "Azimuth input";
                         // Every accepted value triggers both writes, flag register first, then the
                         // channel number.
-                        MainWindow.sendToModbus(1270, 1);
+                        MainWindow.sendToModbus(915, 1);
                         // The range check limits the value to 3500, so the cast to short cannot
                         // overflow.
-                        MainWindow.sendToModbus(1276, (short)input);
+                        MainWindow.sendToModbus(917, (short)input);
 
                     }
                 });
@@ -97,8 +97,8 @@ namespace norsalor.Nodes.Outputs {
                     if ((input != null) && (input <= 3500) && (input >= 0))
                     {
                         ThrustInput.Name = input != null ? $"Thrust input [{input.Value}]" : "Thrust input";
-                        MainWindow.sendToModbus(1270, 1);
-                        MainWindow.sendToModbus(1276, (short)input);
+                        MainWindow.sendToModbus(915, 1);
+                        MainWindow.sendToModbus(918, (short)input);
 
                     }
                 });
@@ -111,8 +111,8 @@ namespace norsalor.Nodes.Outputs {
                     if (input != null) {
                         if ((input <= 3500) && (input >= 0)) {
                             TraversingInput.Name = input != null ? $"Traversing input [{input.Value}]" : "Traversing input (optional)";
-                            MainWindow.sendToModbus(1270, 1);
-                            MainWindow.sendToModbus(1276, (short)input);
+                            MainWindow.sendToModbus(915, 1);
+                            MainWindow.sendToModbus(920, (short)input);
                         }
                     }
                     else {
@@ -127,8 +127,8 @@ namespace norsalor.Nodes.Outputs {
                     if (input != null) {
                         if ((input <= 3500) && (input >= 0)) {
                             DpEnableSwitch.Name = input != null ? $"DP enable switch [{input.Value}]" : "DP enable switch (optional)";
-                            MainWindow.sendToModbus(1270, 1);
-                            MainWindow.sendToModbus(1276, (short)input);
+                            MainWindow.sendToModbus(915, 1);
+                            MainWindow.sendToModbus(921, (short)input);
 
                         }
                     }
