@@ -31,11 +31,13 @@ namespace norsalor.Tests
                 File.WriteAllText("config.ini", "[meta]\nloglevel = error\nsku = 1504\ndisclaimer = " + disclaimer
                     + "\n\n[configuration]\ncurrent_project = default.vcfg\n");
             }
-            _board = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "stubs/Board/run-board.sh") + " " + boardArgs)
+            var start = new ProcessStartInfo("bash", Path.Combine(Root, "stubs/Board/run-board.sh") + " " + boardArgs)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
-            });
+            };
+            start.EnvironmentVariables["PORT"] = Port;
+            _board = Process.Start(start);
             if (!_board.StandardOutput.ReadLine().StartsWith("Board ready"))
             {
                 throw new InvalidOperationException("board stand-in did not start");
@@ -48,6 +50,9 @@ namespace norsalor.Tests
             }
         }
 
+        /// <summary>The serial port the board is linked as (NORSALOR_PORT, else /dev/ttyUSB0).</summary>
+        public static readonly string Port = Environment.GetEnvironmentVariable("NORSALOR_PORT") ?? "/dev/ttyUSB0";
+
         public void Open()
         {
             Window = new MainWindow();
@@ -57,6 +62,7 @@ namespace norsalor.Tests
 
         public void Connect()
         {
+            Get<ComboBox>("comboBox_comports").SelectedItem = Port;
             Click("button_mbus_connect");
             Pump();
         }
@@ -114,8 +120,18 @@ namespace norsalor.Tests
         public void Type(string text) => Answer(form =>
         {
             ((TextInputPopup)form).EnteredText = text;
-            form.DialogResult = DialogResult.OK;
+            Press(form, "OK");
         });
+
+        /// <summary>Presses the button with this text in the next dialog.</summary>
+        public void Press(string button) => Answer(form => Press(form, button));
+
+        private static void Press(Control parent, string text)
+        {
+            var all = new List<Control> { parent };
+            for (int i = 0; i < all.Count; i++) all.AddRange(all[i].Controls.Cast<Control>());
+            all.OfType<Button>().First(b => b.Text == text).PerformClick();
+        }
 
         private void AnswerDialogs()
         {
