@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using FluentModbus;
 
 namespace Board
 {
@@ -78,7 +79,7 @@ namespace Board
                 while (pending.Count >= 8)
                 {
                     byte[] frame = pending.GetRange(0, 8).ToArray();
-                    if (Crc(frame, 6) != (frame[6] | frame[7] << 8))
+                    if (ModbusCrc.Compute(frame, 6) != (frame[6] | frame[7] << 8))
                     {
                         pending.RemoveAt(0);
                         continue;
@@ -150,25 +151,10 @@ namespace Board
         // Fills the last two bytes with the CRC of the others.
         private static byte[] WithCrc(byte[] frame)
         {
-            ushort crc = Crc(frame, frame.Length - 2);
+            ushort crc = ModbusCrc.Compute(frame, frame.Length - 2);
             frame[frame.Length - 2] = (byte)crc;
             frame[frame.Length - 1] = (byte)(crc >> 8);
             return frame;
-        }
-
-        // Modbus CRC-16 (polynomial 0xA001 reflected, start 0xFFFF), sent low byte first.
-        private static ushort Crc(byte[] data, int length)
-        {
-            ushort crc = 0xFFFF;
-            for (int i = 0; i < length; i++)
-            {
-                crc ^= data[i];
-                for (int bit = 0; bit < 8; bit++)
-                {
-                    crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
-                }
-            }
-            return crc;
         }
     }
 }

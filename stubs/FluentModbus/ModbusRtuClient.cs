@@ -105,7 +105,7 @@ namespace FluentModbus
             frame[3] = (byte)first;
             frame[4] = (byte)(second >> 8);
             frame[5] = (byte)second;
-            ushort crc = Crc(frame, 6);
+            ushort crc = ModbusCrc.Compute(frame, 6);
             frame[6] = (byte)crc;
             frame[7] = (byte)(crc >> 8);
 
@@ -124,7 +124,7 @@ namespace FluentModbus
 
                 byte[] reply = ReadReply(function);
                 int length = reply.Length;
-                if (Crc(reply, length - 2) != (reply[length - 2] | reply[length - 1] << 8))
+                if (ModbusCrc.Compute(reply, length - 2) != (reply[length - 2] | reply[length - 1] << 8))
                 {
                     throw new IOException("Modbus reply has a bad CRC.");
                 }
@@ -237,21 +237,6 @@ namespace FluentModbus
                 close(_fd);
                 _fd = -1;
             }
-        }
-
-        // Modbus CRC-16 (polynomial 0xA001 reflected, start 0xFFFF), sent low byte first.
-        private static ushort Crc(byte[] data, int length)
-        {
-            ushort crc = 0xFFFF;
-            for (int i = 0; i < length; i++)
-            {
-                crc ^= data[i];
-                for (int bit = 0; bit < 8; bit++)
-                {
-                    crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
-                }
-            }
-            return crc;
         }
 
         // Linux values.
