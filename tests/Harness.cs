@@ -72,6 +72,10 @@ namespace norsalor.Tests
 
         public void Click(string button) => Get<Button>(button).PerformClick();
 
+        /// <summary>Raises Click on a control that has no PerformClick (clickable labels).</summary>
+        public void ClickLabel(string control) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(control), new object[] { EventArgs.Empty });
+
         public T Get<T>(string field) => (T)Field(field).GetValue(Window);
 
         public void Set(string control, decimal value) => Get<NumericUpDown>(control).Value = value;
