@@ -53,8 +53,10 @@ namespace norsalor.Tests
         /// <summary>The serial port the board is linked as (NORSALOR_PORT, else /dev/ttyUSB0).</summary>
         public static readonly string Port = Environment.GetEnvironmentVariable("NORSALOR_PORT") ?? "/dev/ttyUSB0";
 
+        /// <summary>Builds and shows MainWindow; a second call is a restart in the same folder.</summary>
         public void Open()
         {
+            Window?.Dispose();
             Window = new MainWindow();
             Window.Show();
             Pump();
@@ -126,6 +128,22 @@ namespace norsalor.Tests
         /// <summary>Presses the button with this text in the next dialog.</summary>
         public void Press(string button) => Answer(form => Press(form, button));
 
+        /// <summary>Types a path into the next (Mono) Open/Save file dialog and presses its Open/Save button.</summary>
+        public void FileName(string path) => Answer(form =>
+        {
+            var dialog = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            ((ComboBox)Field(typeof(FileDialog), "fileNameComboBox").GetValue(dialog)).Text = path;
+            ((Button)Field(typeof(FileDialog), "openSaveButton").GetValue(dialog)).PerformClick();
+        });
+
+        /// <summary>Stops the board stand-in; its script removes the port link, as when the board is unplugged.</summary>
+        public void StopBoard()
+        {
+            if (_board.HasExited) return;
+            Process.Start("kill", "-TERM " + _board.Id).WaitForExit();
+            _board.WaitForExit(5000);
+        }
+
         private static void Press(Control parent, string text)
         {
             var all = new List<Control> { parent };
@@ -176,8 +194,7 @@ namespace norsalor.Tests
                 Window.Dispose();
             }
             Pump();
-            Process.Start("kill", "-TERM " + _board.Id).WaitForExit();
-            _board.WaitForExit(5000);
+            StopBoard();
         }
     }
 }
