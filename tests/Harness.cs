@@ -72,6 +72,10 @@ namespace norsalor.Tests
 
         public void Click(string button) => Get<Button>(button).PerformClick();
 
+        /// <summary>Raises Click on a clickable label (some pickers and renames are labels).</summary>
+        public void ClickLabel(string label) => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(Get<Label>(label), new object[] { EventArgs.Empty });
+
         public T Get<T>(string field) => (T)Field(field).GetValue(Window);
 
         public void Set(string control, decimal value) => Get<NumericUpDown>(control).Value = value;
