@@ -133,24 +133,24 @@ namespace norsalor.Tests
             all.OfType<Button>().First(b => b.Text == text).PerformClick();
         }
 
+        /// <summary>Answers the innermost dialog only; an answer that opens a dialog must post it (BeginInvoke): no tick runs inside a tick.</summary>
         private void AnswerDialogs()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Window && f.Visible
+                && (f.Modal || f.GetType().Name.Contains("MessageBox")));
+            if (form == null) return;
+            if (form.GetType().Name.Contains("MessageBox"))
             {
-                if (form == Window || !form.Visible || !form.Modal && !form.GetType().Name.Contains("MessageBox")) continue;
-                if (form.GetType().Name.Contains("MessageBox"))
-                {
-                    Messages.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-                    form.Close();
-                }
-                else if (_answers.Count > 0)
-                {
-                    _answers.Dequeue()(form);
-                }
-                else
-                {
-                    form.Close();
-                }
+                Messages.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                form.Close();
+            }
+            else if (_answers.Count > 0)
+            {
+                _answers.Dequeue()(form);
+            }
+            else
+            {
+                form.Close();
             }
         }
 
