@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FluentModbus;
 
@@ -129,6 +130,33 @@ namespace norsalor.Tests
             Press(form, "OK");
         });
 
+        [DllImport("__Internal")]
+        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
+        /// Runs a job that ends in RestartApplication, which starts Application.ExecutablePath (under
+        /// Mono args[0], here the test host) and calls Application.Exit: /bin/true is started instead
+        /// and the exit is vetoed. True when the restart was reached.
+        /// </summary>
+        public bool Restarts(Action job)
+        {
+            var args = Environment.GetCommandLineArgs();
+            bool restarted = false;
+            FormClosingEventHandler veto = (s, e) => restarted |= e.Cancel = e.CloseReason == CloseReason.ApplicationExitCall;
+            mono_runtime_set_main_args(1, new[] { "/bin/true" });
+            Window.FormClosing += veto;
+            try
+            {
+                job();
+            }
+            finally
+            {
+                Window.FormClosing -= veto;
+                mono_runtime_set_main_args(args.Length, args);
+            }
+            return restarted;
+        }
+
         /// <summary>Presses the button with this text in the next dialog.</summary>
         public void Press(string button) => Answer(form => Press(form, button));
 
@@ -168,7 +196,15 @@ namespace norsalor.Tests
             }
             else if (_answers.Count > 0)
             {
-                _answers.Dequeue()(form);
+                try
+                {
+                    _answers.Dequeue()(form);
+                }
+                catch (Exception ex)
+                {
+                    Messages.Add("answer failed: " + ex.Message);
+                    form.Close();
+                }
             }
             else
             {

@@ -1,5 +1,4 @@
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -62,43 +61,27 @@ namespace norsalor.Tests
             }
         }
 
-        [DllImport("__Internal")]
-        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
-
         [Fact]
         public void Preset_upload_with_rpm_bowthrusters_and_ahrs_writes_the_preset_saves_and_restarts()
         {
-            // RestartApplication starts Application.ExecutablePath (args[0]: the test host) and calls Application.Exit: start /bin/true, veto the exit.
-            var args = Environment.GetCommandLineArgs();
-            mono_runtime_set_main_args(1, new[] { "/bin/true" });
-            try
+            using (var h = new Harness())
             {
-                using (var h = new Harness())
+                h.Connect();
+                Assert.True(h.Restarts(() => InPreset(h, preset =>
                 {
-                    h.Connect();
-                    bool restarted = false;
-                    h.Window.FormClosing += (s, e) => restarted |= e.Cancel = e.CloseReason == CloseReason.ApplicationExitCall;
-                    InPreset(h, preset =>
-                    {
-                        foreach (var box in new[] { "rpm", "bowthrusters", "ahrs" }) Field<CheckBox>(preset, "checkBox_features_has_" + box).Checked = true;
-                        Field<NumericUpDown>(preset, "numericUpDown_ringlimiter_radius").Value = 150;
-                        var labels = new[] { "throttle", "steering", "engines_onoff", "bowthrusters_onoff", "dp_onoff", "traversing" };
-                        for (int i = 0; i < labels.Length; i++) Pick(h, preset, "label_input_" + labels[i], i + 1);
-                        Upload(preset);
-                    });
-                    Assert.StartsWith("Modbus: Configuration written.", h.Messages.LastOrDefault());
-                    Assert.True(restarted);
-                    var expected = new Dictionary<int, short> {
-                        [2109] = 1, [2139] = 1, [2156] = 180, [2128] = 150, [2155] = 150, [2110] = 1, [2111] = 477, [2141] = 477,
-                        [2112] = 20, [2142] = 21, [2114] = 23, [2144] = 23, [2118] = 1500, [2147] = 1500,
-                        [605] = 1, [606] = 22, [607] = 25, [608] = 20, [880] = 1, [881] = 24, [882] = 888,
-                        [2130] = 21, [2157] = 21, [2131] = 888, [2158] = 888, [1] = 1 };
-                    Assert.Equal(expected, expected.Keys.ToDictionary(a => a, a => h.Register(a)));
-                }
-            }
-            finally
-            {
-                mono_runtime_set_main_args(args.Length, args);
+                    foreach (var box in new[] { "rpm", "bowthrusters", "ahrs" }) Field<CheckBox>(preset, "checkBox_features_has_" + box).Checked = true;
+                    Field<NumericUpDown>(preset, "numericUpDown_ringlimiter_radius").Value = 150;
+                    var labels = new[] { "throttle", "steering", "engines_onoff", "bowthrusters_onoff", "dp_onoff", "traversing" };
+                    for (int i = 0; i < labels.Length; i++) Pick(h, preset, "label_input_" + labels[i], i + 1);
+                    Upload(preset);
+                })));
+                Assert.StartsWith("Modbus: Configuration written.", h.Messages.LastOrDefault());
+                var expected = new Dictionary<int, short> {
+                    [2109] = 1, [2139] = 1, [2156] = 180, [2128] = 150, [2155] = 150, [2110] = 1, [2111] = 477, [2141] = 477,
+                    [2112] = 20, [2142] = 21, [2114] = 23, [2144] = 23, [2118] = 1500, [2147] = 1500,
+                    [605] = 1, [606] = 22, [607] = 25, [608] = 20, [880] = 1, [881] = 24, [882] = 888,
+                    [2130] = 21, [2157] = 21, [2131] = 888, [2158] = 888, [1] = 1 };
+                Assert.Equal(expected, expected.Keys.ToDictionary(a => a, a => h.Register(a)));
             }
         }
     }

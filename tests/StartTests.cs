@@ -137,12 +137,8 @@ namespace norsalor.Tests
                 h.FileName(boat);
                 h.Click("button_settings_saveconfiguration");
                 Assert.Equal(new[] { "boat", "1504" }, new[] { "name", "sku" }.Select(k => h.Ini("boat.vcfg", "project", k)));
-                // Load project restarts: it starts the executable (here the test host, which exits at once) and calls Application.Exit, which a cancelled close stops.
-                var exit = CloseReason.None;
-                h.Window.FormClosing += (s, e) => e.Cancel = (exit = e.CloseReason) == CloseReason.ApplicationExitCall;
                 h.FileName(boat);
-                h.Click("button_settings_loadconfiguration");
-                Assert.Equal(CloseReason.ApplicationExitCall, exit);
+                Assert.True(h.Restarts(() => h.Click("button_settings_loadconfiguration")));
                 Assert.Equal(boat, h.Ini("config.ini", "configuration", "current_project"));
                 h.Open();
                 Assert.Equal("boat | " + boat, h.Window.Text);
