@@ -5,16 +5,9 @@ namespace norsalor.Tests
 {
     public class ComponentTests
     {
-        // Selects the tab pages holding the control, as a user does before clicking it.
-        private static void Show(Harness h, string control)
-        {
-            for (Control c = h.Get<Control>(control); c != null; c = c.Parent)
-                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-        }
-
         private static void Pick(Harness h, string button, int input)
         {
-            Show(h, button);
+            h.Show(button);
             h.Pick(input);
             h.Click(button);
         }
@@ -132,7 +125,7 @@ namespace norsalor.Tests
                 h.Connect();
                 Assert.Equal(1200, h.Get<NumericUpDown>("numericUpDown_sgenerator_1_value").Value);
                 Assert.Equal(1900, h.Get<NumericUpDown>("numericUpDown_sgenerator_6_value").Value);
-                Show(h, "numericUpDown_sgenerator_1_value");
+                h.Show("numericUpDown_sgenerator_1_value");
                 for (int i = 1; i <= 6; i++)
                 {
                     h.Set($"numericUpDown_sgenerator_{i}_value", 1000 + 100 * i);
@@ -199,7 +192,7 @@ namespace norsalor.Tests
             using (var h = new Harness("1243=22"))
             {
                 h.Connect();
-                Show(h, "button_inverter_1_input");
+                h.Show("button_inverter_1_input");
                 h.Click("button_inverter_1_input");
                 Assert.Equal(": No option selected.", Assert.Single(h.Messages));
                 Assert.Equal(22, h.Register(1243));

@@ -79,6 +79,14 @@ namespace norsalor.Tests
         public void ClickLabel(string control) =>
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(control), new object[] { EventArgs.Empty });
 
+        /// <summary>Selects the tab pages that hold the control (or the page itself), outermost first, as a user does.</summary>
+        public void Show(string control)
+        {
+            var pages = new List<TabPage>();
+            for (Control c = Get<Control>(control); c != null; c = c.Parent) if (c is TabPage page) pages.Insert(0, page);
+            foreach (var page in pages) ((TabControl)page.Parent).SelectedTab = page;
+        }
+
         public T Get<T>(string field) => (T)Field(field).GetValue(Window);
 
         public void Set(string control, decimal value) => Get<NumericUpDown>(control).Value = value;

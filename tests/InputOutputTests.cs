@@ -5,7 +5,6 @@ namespace norsalor.Tests
 {
     public class InputOutputTests
     {
-        private static void Select(Harness h, string tabs, string page) => h.Get<TabControl>(tabs).SelectedTab = h.Get<TabPage>(page);
 
         [Fact]
         public void Pwm_outputs_load_and_write_source_invert_and_limits()
@@ -16,7 +15,7 @@ namespace norsalor.Tests
                 Assert.Equal("PWM input 3", h.Text("label_pwmout_2_source"));
                 Assert.Equal(new decimal[] { 1100, 1900 }, new[] { h.Get<NumericUpDown>("numericUpDown_pwmout_2_lowerlimit").Value, h.Get<NumericUpDown>("numericUpDown_pwmout_2_upperlimit").Value });
                 Assert.True(h.Get<CheckBox>("checkBox_pwmout_2_invert").Checked);
-                Select(h, "tabControl_io", "tabPage_pmwout16");
+                h.Show("tabPage_pmwout16");
                 h.Pick(5);
                 h.Click("button_pwm1_out_source");
                 h.Check("checkBox_pwmout_1_invert");
@@ -36,7 +35,7 @@ namespace norsalor.Tests
             using (var h = new Harness("186=22"))
             {
                 h.Connect();
-                Select(h, "tabControl_io", "tabPage_pmwout16");
+                h.Show("tabPage_pmwout16");
                 // OK with nothing picked, posted so the warning it opens is closed too; then the picker is closed
                 h.Answer(f => f.BeginInvoke((Action)(() => f.Controls.Find("button_ok", true).OfType<Button>().First().PerformClick())));
                 h.Click("button_pwm1_out_source");
@@ -78,7 +77,7 @@ namespace norsalor.Tests
                 h.Window.Dispose();
                 h.Open();
                 h.Connect();
-                Select(h, "tabControl_io", "tabPage_pwminput");
+                h.Show("tabPage_pwminput");
                 Assert.Equal("Bilge pump", h.Text("groupBox_pwminput_1"));
             }
         }
@@ -90,7 +89,7 @@ namespace norsalor.Tests
             {
                 h.Connect();
                 var bar6 = h.Get<ProgressBar>("progressBar_pwminput_6").Value;
-                Select(h, "tabControl_io", "tabPage_pwminput");
+                h.Show("tabPage_pwminput");
                 Assert.True(h.Pump(() => h.Text("label_pwmin_6_value") == "2200"));
                 Assert.True(h.Get<RadioButton>("radioButton_pwmin_1_mode_rpm").Checked);
                 Assert.Equal(new short[] { 0, 0 }, new[] { h.Register(14), h.Register(10) });
@@ -128,7 +127,7 @@ namespace norsalor.Tests
             using (var h = new Harness(string.Join(" ", Enumerable.Range(0, 16).Select(i => $"{320 + i}={1000 + 50 * i}"))))
             {
                 h.Connect();
-                Select(h, "tabControl_io", "tabPage_usart8");
+                h.Show("tabPage_usart8");
                 Assert.True(h.Pump(() => h.Text("label_usart8_ch16") == "1750"));
                 for (int i = 0; i < 16; i++)
                 {

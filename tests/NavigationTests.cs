@@ -11,7 +11,7 @@ namespace norsalor.Tests
             using (var h = new Harness("606=22 607=321 608=5"))
             {
                 h.Connect();
-                h.Get<TabControl>("tabControl_main").SelectedTab = h.Get<TabPage>("tabPage_navigation");
+                h.Show("tabPage_navigation");
                 Assert.Equal(new[] { "PWM input 2", "[Serial] PWM channel 1" }, new[] { h.Text("label_dp_steering_input"), h.Text("label_dp_steering_auto_switch") });
                 Assert.Equal(5, h.Get<NumericUpDown>("numericUpDown_dp_steering_deadzone").Value);
                 h.Pick(4);
@@ -32,11 +32,11 @@ namespace norsalor.Tests
             using (var h = new Harness("600=1234 601=3500 602=450 609=0 611=905"))
             {
                 h.Connect();
-                h.Get<TabControl>("tabControl_main").SelectedTab = h.Get<TabPage>("tabPage_navigation");
+                h.Show("tabPage_navigation");
                 Assert.True(h.Pump(() => h.Text("label_heading_stream") == "123.4"));
                 Assert.Equal(new[] { "-10.0", "45.0", "DISABLED", "90.5" }, new[] { h.Text("label_heading_roll_stream"), h.Text("label_heading_pitch_stream"),
                     h.Text("label_dp_stream_target_bearing_enabled"), h.Text("label_dp_steering_target_bearing_stream") });
-                h.Get<TabControl>("tabControl_navigation").SelectedTab = h.Get<TabPage>("tabPage_stabilizers");
+                h.Show("tabPage_stabilizers");
                 MainWindow.sendToModbus(600, 3700);
                 MainWindow.sendToModbus(609, 1);
                 MainWindow.sendToModbus(601, 100);

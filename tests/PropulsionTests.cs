@@ -15,7 +15,7 @@ namespace norsalor.Tests
             {
                 h.Connect();
                 Assert.Equal((25, 1200, 45), (Shown(h, "label_vsp1_xaxis_input"), Shown(h, "numericUpDown_vsp1_rpm_spinup"), Shown(h, "numericUpDown_vsp1_angle_correction")));
-                Show(h, "tabPage_propulsion", "tabPage_vsp", "tabPage_vsp1");
+                h.Show("tabPage_vsp1");
                 Assert.True(h.Pump(() => h.Text("label_vsp1_stream_rpm") == "799"));
                 var ring = h.Get<Panel>("panel_vsp_center");
                 Assert.Equal(("500", Color.Red, "STARTED", "X:1600 Y: 1400", 45, ring.Width * 6 / 10, ring.Height * 4 / 10),
@@ -37,7 +37,7 @@ namespace norsalor.Tests
             using (var h = new Harness("2143=640 2145=1 2149=1600 2150=1400"))
             {
                 h.Connect();
-                Show(h, "tabPage_propulsion", "tabPage_vsp", "tabPage_vsp2");
+                h.Show("tabPage_vsp2");
                 Assert.True(h.Pump(() => h.Text("label_vsp2_stream_rpm") == "640"));
                 Assert.Equal(("STARTED", "X:1600 Y: 1400"), (h.Text("label_vsp2_rpm_stream_controller_state"), h.Text("label_vsp2_positions_stream")));
                 var settings = new[] { ("checkBox_vsp2_enabled", 2139, 1), ("checkBox_vsp2_rpmcontroller_enable", 2140, 1), ("numericUpDown_vsp2_rpm_target", 2141, 800),
@@ -69,7 +69,7 @@ namespace norsalor.Tests
                     string z = "zdrive_" + d + "_";
                     Assert.Equal((input, rotation, mixer, mixer), (Shown(h, "label_" + z + "steering_input"), Shown(h, "numericUpDown_" + z + "perpendicular_rotation"),
                         Shown(h, "numericUpDown_" + z + "traversing_mixer"), h.Get<TrackBar>("trackBar_" + z + "traversing_mixer").Value));
-                    Show(h, "tabPage_propulsion", "tabPage_zdrives", "tabPage_zdrive_" + d);
+                    h.Show("tabPage_zdrive_" + d);
                     Drive(h, ("checkBox_" + z + "enabled", b, 1), ("radioButton_" + z + "direct_control", b + 1, 1), ("radioButton_" + z + "mapped", b + 1, 2),
                         ("checkBox_" + z + "used_for_dp", b + 4, 1), ("button_" + z + "steering_input", b + 2, 21), ("button_" + z + "throttle_input", b + 3, 22),
                         ("button_" + z + "traversing_input", b + 5, 25), ("button_" + z + "dp_switch", b + 6, 26),
@@ -90,7 +90,7 @@ namespace norsalor.Tests
             {
                 h.Connect();
                 Assert.Equal((1, 22, 23), (Shown(h, "checkBox_thruster_bow_enabled"), Shown(h, "label_thruster_bow_activation_switch"), Shown(h, "label_thruster_bow_steering")));
-                Show(h, "tabPage_propulsion", "tabPage_thrusters");
+                h.Show("tabPage_thrusters");
                 Assert.True(h.Pump(() => h.Text("label_thrusters_bow_value_stream") == "THRUST: 1700"));
                 Assert.Equal(("INACTIVE", 1700), (h.Text("label_thrusters_bow_active_stream"), h.Get<int>("bthrusterInputValue")));
                 h.Get<ModbusRtuClient>("_client").WriteSingleRegister(10, 883, 1);
@@ -106,12 +106,6 @@ namespace norsalor.Tests
             }
         }
 
-        private static void Show(Harness h, params string[] pages)
-        {
-            foreach (var page in pages) ((TabControl)h.Get<TabPage>(page).Parent).SelectedTab = h.Get<TabPage>(page);
-            h.Pump();
-        }
-
         /// <summary>Sets each control as a user does (pickers answered with PWM input value - 20) and checks the register it writes.</summary>
         private static void Drive(Harness h, params (string control, int register, int value)[] cases)
         {
@@ -120,7 +114,7 @@ namespace norsalor.Tests
                 var c = h.Get<Control>(control);
                 if (c is Button || c is Label) h.Pick(value - 20);
                 if (c is Button) h.Click(control);
-                else if (c is Label) typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+                else if (c is Label) h.ClickLabel(control);
                 else if (c is NumericUpDown) h.Set(control, value);
                 else h.Check(control, c is RadioButton || value == 1);
                 Assert.True(value == h.Register(register), control + " -> " + register + " holds " + h.Register(register));

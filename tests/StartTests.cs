@@ -98,8 +98,7 @@ namespace norsalor.Tests
                 h.Click("button_mbus_save");
                 Assert.Equal(1, h.Register(1));
                 Assert.Equal("Save to flash command sent", h.Status);
-                h.Get<TabControl>("tabControl_main").SelectedTab = h.Get<TabPage>("tabPage_settings");
-                h.Get<TabControl>("tabControl_settings").SelectedTab = h.Get<TabPage>("tabPage6");
+                h.Show("tabPage6");
                 h.Click("button_reset");
                 Assert.Equal(0, h.Register(0));
                 Assert.Equal("Load default values command sent", h.Status);
@@ -131,7 +130,7 @@ namespace norsalor.Tests
             using (var h = new Harness())
             {
                 h.Connect();
-                h.Get<TabControl>("tabControl_main").SelectedTab = h.Get<TabPage>("tabPage_settings");
+                h.Show("tabPage_settings");
                 var boat = Path.Combine(h.Folder, "boat.vcfg");
                 h.Type("boat");
                 h.FileName(boat);
@@ -152,7 +151,7 @@ namespace norsalor.Tests
             using (var h = new Harness("0=4 2449=7 2450=9"))
             {
                 h.Connect();
-                h.Get<TabControl>("tabControl_main").SelectedTab = h.Get<TabPage>("tabPage_settings");
+                h.Show("tabPage_settings");
                 h.Click("button_save_parameters");
                 Assert.Equal(new[] { "4", "1504", "1000", "7", null }, new[] { 0, 3, 150, 2449, 2450 }.Select(r => h.Ini("default.vcfg", "parameters", r.ToString())));
                 Assert.Equal("default", h.Ini("default.vcfg", "project", "name"));
