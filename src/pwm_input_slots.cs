@@ -164,9 +164,23 @@ namespace norsalor
             else if (radioButton_pwmin_4.Checked) {SelectedOption = 24; SelectedText = radioButton_pwmin_4.Text;}
             else if (radioButton_pwmin_5.Checked) {SelectedOption = 25; SelectedText = radioButton_pwmin_5.Text;}
             else if (radioButton_pwmin_6.Checked) {SelectedOption = 26; SelectedText = radioButton_pwmin_6.Text;}
+            else if (radioButton_serial_pwmin_1.Checked) {SelectedOption = 321; SelectedText = radioButton_serial_pwmin_1.Text;}
+            else if (radioButton_serial_pwmin_2.Checked) {SelectedOption = 322; SelectedText = radioButton_serial_pwmin_2.Text;}
+            else if (radioButton_serial_pwmin_3.Checked) {SelectedOption = 323; SelectedText = radioButton_serial_pwmin_3.Text;}
+            else if (radioButton_serial_pwmin_4.Checked) {SelectedOption = 324; SelectedText = radioButton_serial_pwmin_4.Text;}
+            else if (radioButton_serial_pwmin_5.Checked) {SelectedOption = 325; SelectedText = radioButton_serial_pwmin_5.Text;}
+            else if (radioButton_serial_pwmin_6.Checked) {SelectedOption = 326; SelectedText = radioButton_serial_pwmin_6.Text;}
+            else if (radioButton_serial_pwmin_7.Checked) {SelectedOption = 327; SelectedText = radioButton_serial_pwmin_7.Text;}
+            else if (radioButton_serial_pwmin_8.Checked) {SelectedOption = 328; SelectedText = radioButton_serial_pwmin_8.Text;}
+            else if (radioButton_serial_pwmin_9.Checked) {SelectedOption = 329; SelectedText = radioButton_serial_pwmin_9.Text;}
+            else if (radioButton_serial_pwmin_10.Checked) {SelectedOption = 330; SelectedText = radioButton_serial_pwmin_10.Text;}
+            else if (radioButton_serial_pwmin_11.Checked) {SelectedOption = 331; SelectedText = radioButton_serial_pwmin_11.Text;}
+            else if (radioButton_serial_pwmin_12.Checked) {SelectedOption = 332; SelectedText = radioButton_serial_pwmin_12.Text;}
+            else if (radioButton_serial_pwmin_13.Checked) {SelectedOption = 333; SelectedText = radioButton_serial_pwmin_13.Text;}
+            else if (radioButton_serial_pwmin_14.Checked) {SelectedOption = 334; SelectedText = radioButton_serial_pwmin_14.Text;}
+            else if (radioButton_serial_pwmin_15.Checked) {SelectedOption = 335; SelectedText = radioButton_serial_pwmin_15.Text;}
+            else if (radioButton_serial_pwmin_16.Checked) {SelectedOption = 336; SelectedText = radioButton_serial_pwmin_16.Text;}
             else {
-                // Serial PWM channels also land here. They yield 0, show the warning and leave
-                // SelectedText unchanged.
                 SelectedOption = 0; 
                 MessageBox.Show("No option selected.");
             }

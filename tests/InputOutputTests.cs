@@ -46,6 +46,24 @@ namespace norsalor.Tests
         }
 
         [Fact]
+        public void Pwm_output_takes_a_serial_channel_as_source()
+        {
+            using (var h = new Harness())
+            {
+                h.Connect();
+                h.Show("tabPage_pmwout712");
+                h.Answer(form =>
+                {
+                    ((RadioButton)form.Controls.Find("radioButton_serial_pwmin_16", true)[0]).Checked = true;
+                    form.BeginInvoke((Action)(() => form.Controls.Find("button_ok", true).OfType<Button>().First().PerformClick()));
+                });
+                h.Click("button_pwm12_out_source");
+                Assert.Equal("Serial PWM channel 16", h.Text("label_pwmout_12_source"));
+                Assert.Equal(336, h.Register(197));
+            }
+        }
+
+        [Fact]
         public void Pwm_input_modes_go_to_registers_14_to_19_and_pwm_or_rpm_set_10()
         {
             using (var h = new Harness())
