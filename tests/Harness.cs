@@ -125,10 +125,13 @@ namespace norsalor.Tests
         }
 
         /// <summary>Picks PWM input N (1-6) in the channel picker the next click opens.</summary>
-        public void Pick(int input) => Answer(form =>
+        public void Pick(int input) => Pick("radioButton_pwmin_" + input);
+
+        /// <summary>Checks the named radio in the channel picker the next click opens and posts OK, so a warning it opens is closed too.</summary>
+        public void Pick(string radio) => Answer(form =>
         {
-            ((RadioButton)Field(typeof(pwm_input_slots), "radioButton_pwmin_" + input).GetValue(form)).Checked = true;
-            ((Button)Field(typeof(pwm_input_slots), "button_ok").GetValue(form)).PerformClick();
+            ((RadioButton)Field(typeof(pwm_input_slots), radio).GetValue(form)).Checked = true;
+            form.BeginInvoke((Action)(() => ((Button)Field(typeof(pwm_input_slots), "button_ok").GetValue(form)).PerformClick()));
         });
 
         /// <summary>Types a name into the TextInputPopup the next click opens and presses OK.</summary>

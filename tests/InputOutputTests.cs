@@ -52,11 +52,7 @@ namespace norsalor.Tests
             {
                 h.Connect();
                 h.Show("tabPage_pmwout712");
-                h.Answer(form =>
-                {
-                    ((RadioButton)form.Controls.Find("radioButton_serial_pwmin_16", true)[0]).Checked = true;
-                    form.BeginInvoke((Action)(() => form.Controls.Find("button_ok", true).OfType<Button>().First().PerformClick()));
-                });
+                h.Pick("radioButton_serial_pwmin_16");
                 h.Click("button_pwm12_out_source");
                 Assert.Equal("Serial PWM channel 16", h.Text("label_pwmout_12_source"));
                 Assert.Equal(336, h.Register(197));
