@@ -416,13 +416,13 @@ namespace norsalor
                     label_vsp3_rpm_start_switch.Text = addressLookup(response[5]);
 
 
-                    numericUpDown_vsp3_rpm_spinup.Value = response[9];
+                    numericUpDown_vsp3_rpm_spinup.Value = response[8];
                     
 
                     
-                    numericUpDown_vsp3_ringlimiter.Value = response[19];
-                    numericUpDown_vsp3_ring_xcenter.Value = response[15];
-                    numericUpDown_vsp3_ring_ycenter.Value = response[16];
+                    numericUpDown_vsp3_ringlimiter.Value = response[16];
+                    numericUpDown_vsp3_ring_xcenter.Value = response[12];
+                    numericUpDown_vsp3_ring_ycenter.Value = response[13];
 
                     
                     
