@@ -328,12 +328,12 @@ namespace norsalor
             {
                 if (isConnected)
                 {
+                    var data = _client.ReadHoldingRegisters<short>(unitIdentifier, addr, count);
+
                     // Detach before setting Checked. The setter raises CheckedChanged, and the
                     // handlers would write the value just read back to 1230 and 1231.
                     checkBox_inverter_1_enabled.CheckedChanged -= new System.EventHandler(checkBox_inverter_1_enabled_CheckedChanged);
                     checkBox_inverter_2_enabled.CheckedChanged -= new System.EventHandler(checkBox_inverter_2_enabled_CheckedChanged);
-
-                    var data = _client.ReadHoldingRegisters<short>(unitIdentifier, addr, count);
 
                     // Only 0 and 1 are applied. Any other register value leaves the checkbox in
                     // its current state.

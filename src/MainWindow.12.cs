@@ -668,11 +668,12 @@ namespace norsalor
             int count = 49;
 
             // create and start cancelation token
+            _cancellationTokenSourceThrusters?.Cancel();
             _cancellationTokenSourceThrusters = new CancellationTokenSource();
 
-            // The token source is replaced even when not connected, and no loop starts then. An
-            // earlier loop keeps its own token, so cancel the old source before calling this
-            // again.
+            // The token source is replaced even when not connected, and no loop starts then. The
+            // old source is cancelled first, so an earlier loop, such as the one navigation
+            // started, ends.
             if (isConnected == true)
             {
                 // create the polling task and pass the unit identifier, starting address, count, and cancellation token

@@ -246,6 +246,12 @@ public partial class MainWindow : Form
                 vsp1circleX = panel_vsp_center.Width / 2;
                 vsp1circleY = panel_vsp_center.Height / 2;
 
+                // Index i of this array is register 2109 + i, matching the write addresses below:
+                // 2 is 2111 rpm target, 3 is 2112 sense input, 5 is 2114 start switch, 9 is 2118
+                // spin-up, 15 and 16 are 2124 and 2125 ring centre, 19 is 2128 ring limiter, 20 is
+                // 2129 angle correction, 21 and 22 are 2130 and 2131 axis inputs.
+                Span<short> readHoldingArray = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
+
                 // ValueChanged handlers are detached while device values are loaded, so filling
                 // the controls does not write each value straight back to the device. They are
                 // attached again below.
@@ -255,12 +261,6 @@ public partial class MainWindow : Form
                 numericUpDown_vsp1_rpm_target.ValueChanged -= numericUpDown_vsp1_rpm_target_ValueChanged;
                 numericUpDown_vsp1_rpm_spinup.ValueChanged -= numericUpDown_vsp1_rpm_spinup_ValueChanged;
                 numericUpDown_vsp1_angle_correction.ValueChanged -= numericUpDown_vsp1_angle_correction_ValueChanged;
-
-                // Index i of this array is register 2109 + i, matching the write addresses below:
-                // 2 is 2111 rpm target, 3 is 2112 sense input, 5 is 2114 start switch, 9 is 2118
-                // spin-up, 15 and 16 are 2124 and 2125 ring centre, 19 is 2128 ring limiter, 20 is
-                // 2129 angle correction, 21 and 22 are 2130 and 2131 axis inputs.
-                Span<short> readHoldingArray = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
 
                 // RING ENABLE  @2109
                 if (readHoldingArray[0] == 1)
@@ -818,16 +818,16 @@ public partial class MainWindow : Form
                 vsp2circleX = panel_vsp2_center.Width / 2;
                 vsp2circleY = panel_vsp2_center.Height / 2;
 
+                // Here index i is register 2139 + i, as the address notes below show. Index 17 is
+                // 2156, the angle correction.
+                Span<short> readHoldingArray = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
+
                 numericUpDown_vsp2_ring_xcenter.ValueChanged -= numericUpDown_vsp2_ring_xcenter_ValueChanged;
                 numericUpDown_vsp2_ring_ycenter.ValueChanged -= numericUpDown_vsp2_ring_ycenter_ValueChanged;
                 numericUpDown_vsp2_ringlimiter.ValueChanged -= numericUpDown_vsp2_ringlimiter_ValueChanged;
                 numericUpDown_vsp2_rpm_target.ValueChanged -= numericUpDown_vsp2_rpm_target_ValueChanged;
                 numericUpDown_vsp2_rpm_spinup.ValueChanged -= numericUpDown_vsp2_rpm_spinup_ValueChanged;
                 numericUpDown_vsp2_angle_correction.ValueChanged -= numericUpDown_vsp2_angle_correction_ValueChanged;
-
-                // Here index i is register 2139 + i, as the address notes below show. Index 17 is
-                // 2156, the angle correction.
-                Span<short> readHoldingArray = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
 
                 // RING ENABLE  @2139
                 // Disable race conditions 

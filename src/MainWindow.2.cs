@@ -285,6 +285,7 @@ namespace norsalor
                     }
                     else
                     {
+                        _client.Close();
                         MessageBox.Show("Wrong device ID", "Modbus error");
                     }
 
@@ -294,6 +295,7 @@ namespace norsalor
                 catch (Exception ex)
                 {
                     // A failed open or read leaves isConnected false and the UI unchanged.
+                    _client.Close();
                     MessageBox.Show(ex.Message, "Modbus error");
                 }
 
@@ -531,7 +533,7 @@ namespace norsalor
                 {
                     _cancellationTokenSourcevsp3.Cancel();
                 }
-                if (_cancellationTokenSourceThrusters != null)
+                if (_cancellationTokenSourceThrusters != null && tabControl_main.SelectedTab != tabPage_navigation)
                 {
                     _cancellationTokenSourceThrusters.Cancel();
                 }
@@ -915,6 +917,8 @@ namespace norsalor
             }
             catch
             {
+                checkBox_cutoffs_1_enabled.CheckedChanged += checkBox_cutoffs_1_enabled_CheckedChanged;
+                checkBox_cutoffs_2_enabled.CheckedChanged += checkBox_cutoffs_2_enabled_CheckedChanged;
             }
         }
 

@@ -41,6 +41,11 @@ namespace norsalor
                 if (isConnected)
                 {
 
+                    // This reads 24 registers starting at 1320, covering offsets 0 to 23. The
+                    // layout used in this file is: enable at 0, 1, 10, 11; input at 2, 3, 12, 13;
+                    // reset at 4, 5, 14, 15, with a copy at 8, 9, 18, 19; speed at 6, 7, 16, 17.
+                    var values = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
+
                     // The handlers are removed so that loading device values into the controls
                     // does not fire them and send the same values straight back to the module.
                     // Every one removed here is added back at the end of this block. If something
@@ -57,11 +62,6 @@ namespace norsalor
                     numericUpDown_incremental_4_speed.ValueChanged -= numericUpDown_incremental_4_speed_ValueChanged;
                     numericUpDown_incremental_4_reset.ValueChanged -= numericUpDown_incremental_4_reset_ValueChanged;
                     checkBox_incremental_4_enabled.CheckedChanged -= checkBox_incremental_4_enabled_CheckedChanged;
-
-                    // This reads 24 registers starting at 1320, covering offsets 0 to 23. The
-                    // layout used in this file is: enable at 0, 1, 10, 11; input at 2, 3, 12, 13;
-                    // reset at 4, 5, 14, 15, with a copy at 8, 9, 18, 19; speed at 6, 7, 16, 17.
-                    var values = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
 
                     // Only a value of exactly 1 ticks the box and enables the panel. Any other
                     // value leaves both as they were rather than clearing them.
