@@ -87,6 +87,13 @@ namespace norsalor.Tests
                         Assert.Equal("PWM input " + (offset + i), h.Text($"label_cutoffs_{i}_{part}"));
                     }
                 }
+                // A load whose read fails leaves the enable boxes writing
+                var link = h.Get<FluentModbus.ModbusRtuClient>("_client");
+                link.Close();
+                typeof(MainWindow).GetMethod("initialize_cutoffs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(h.Window, null);
+                link.Connect(Harness.Port, FluentModbus.ModbusEndianness.BigEndian);
+                h.Check("checkBox_cutoffs_2_enabled", false);
+                Assert.Equal(0, h.Register(1301));
             }
         }
 
