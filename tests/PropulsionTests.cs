@@ -95,6 +95,11 @@ namespace norsalor.Tests
                 Assert.Equal(("INACTIVE", 1700), (h.Text("label_thrusters_bow_active_stream"), h.Get<int>("bthrusterInputValue")));
                 h.Get<ModbusRtuClient>("_client").WriteSingleRegister(10, 883, 1);
                 Assert.True(h.Pump(() => h.Text("label_thrusters_bow_active_stream") == "ACTIVE"));
+                // the stream navigation starts runs on when propulsion is shown again
+                h.Show("tabPage_navigation");
+                h.Show("tabPage_propulsion");
+                h.Get<ModbusRtuClient>("_client").WriteSingleRegister(10, 883, 0);
+                Assert.True(h.Pump(() => h.Text("label_thrusters_bow_active_stream") == "INACTIVE"));
                 h.Click("button_thruster_bow_steering");
                 Assert.Equal((23, 23, ": No option selected."), (h.Register(882), Shown(h, "label_thruster_bow_steering"), Assert.Single(h.Messages)));
                 h.Messages.Clear();
