@@ -262,7 +262,7 @@ namespace norsalor
                     // actualValue[0] == 1504.
                     var actualValue = _client.ReadHoldingRegisters<short>
                     (
-                        circleDiameter, // slave ID
+                        modbusUnitId, // slave ID
                         3, // start address
                         1 // the number of desired values
                     );
@@ -398,13 +398,13 @@ namespace norsalor
             {
                 try
                 {
-                    _client.WriteSingleRegister(circleDiameter /* slave ID */,
+                    _client.WriteSingleRegister(modbusUnitId /* slave ID */,
                                                       regAddr /* start address */,
                                                       value);
 
                     var actualValue = _client.ReadHoldingRegisters<short>
                     (
-                        circleDiameter, // slave ID
+                        modbusUnitId, // slave ID
                         regAddr, // start address
                         1 // the number of desired values
                     );
@@ -431,13 +431,13 @@ namespace norsalor
             {
                 try
                 {
-                    _client.WriteSingleRegister(circleDiameter /* slave ID */,
+                    _client.WriteSingleRegister(modbusUnitId /* slave ID */,
                                                       1 /* start address */,
                                                       (short)1);
 
                     var actualValue = _client.ReadHoldingRegisters<short>
                     (
-                        circleDiameter, // slave ID
+                        modbusUnitId, // slave ID
                         1, // start address
                         1 // the number of desired values
                     );
@@ -624,13 +624,13 @@ namespace norsalor
                 {
 
                     // send reset command
-                    _client.WriteSingleRegister(circleDiameter /* slave ID */,
+                    _client.WriteSingleRegister(modbusUnitId /* slave ID */,
                                                       0 /* start address */,
                                                       (short)0);
 
                     var actualValue = _client.ReadHoldingRegisters<short>
                     (
-                        circleDiameter, // slave ID
+                        modbusUnitId, // slave ID
                         0, // start address
                         1 // the number of desired values
                     );
@@ -866,7 +866,7 @@ namespace norsalor
                 groupBox_cutoff_2.Text = data["cutoff_2"]["rename"];
             }
 
-            int slaveId = circleDiameter;
+            int slaveId = modbusUnitId;
             int startingAddress = 1300;
             int numberOfRegisters = 20;
             try

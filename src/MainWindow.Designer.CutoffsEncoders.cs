@@ -287,7 +287,7 @@ namespace norsalor
             numericUpDown_incremental_3_speed.Name = "numericUpDown_incremental_3_speed";
             numericUpDown_incremental_3_speed.Size = new System.Drawing.Size(70, 27);
             numericUpDown_incremental_3_speed.TabIndex = 41;
-            numericUpDown_incremental_3_speed.Value = new decimal(new int[] { circleDiameter, 0, 0, 0 });
+            numericUpDown_incremental_3_speed.Value = new decimal(new int[] { 10, 0, 0, 0 });
             numericUpDown_incremental_3_speed.ValueChanged += numericUpDown_incremental_3_speed_ValueChanged;
             // 
             // label168
@@ -420,7 +420,7 @@ namespace norsalor
             numericUpDown_incremental_1_speed.Name = "numericUpDown_incremental_1_speed";
             numericUpDown_incremental_1_speed.Size = new System.Drawing.Size(70, 27);
             numericUpDown_incremental_1_speed.TabIndex = 41;
-            numericUpDown_incremental_1_speed.Value = new decimal(new int[] { circleDiameter, 0, 0, 0 });
+            numericUpDown_incremental_1_speed.Value = new decimal(new int[] { 10, 0, 0, 0 });
             numericUpDown_incremental_1_speed.ValueChanged += numericUpDown_incremental_1_speed_ValueChanged;
             // 
             // label52
@@ -568,7 +568,7 @@ namespace norsalor
             numericUpDown_incremental_4_speed.Name = "numericUpDown_incremental_4_speed";
             numericUpDown_incremental_4_speed.Size = new System.Drawing.Size(70, 27);
             numericUpDown_incremental_4_speed.TabIndex = 41;
-            numericUpDown_incremental_4_speed.Value = new decimal(new int[] { circleDiameter, 0, 0, 0 });
+            numericUpDown_incremental_4_speed.Value = new decimal(new int[] { 10, 0, 0, 0 });
             numericUpDown_incremental_4_speed.ValueChanged += numericUpDown_incremental_4_speed_ValueChanged;
             // 
             // label497
@@ -701,7 +701,7 @@ namespace norsalor
             numericUpDown_incremental_2_speed.Name = "numericUpDown_incremental_2_speed";
             numericUpDown_incremental_2_speed.Size = new System.Drawing.Size(70, 27);
             numericUpDown_incremental_2_speed.TabIndex = 41;
-            numericUpDown_incremental_2_speed.Value = new decimal(new int[] { circleDiameter, 0, 0, 0 });
+            numericUpDown_incremental_2_speed.Value = new decimal(new int[] { 10, 0, 0, 0 });
             numericUpDown_incremental_2_speed.ValueChanged += numericUpDown_incremental_2_speed_ValueChanged;
             // 
             // label364

@@ -62,7 +62,7 @@ namespace norsalor {
 			this.tableLayoutPanel122.Location = new System.Drawing.Point(3, 24);
 			this.tableLayoutPanel122.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
 			this.tableLayoutPanel122.Name = "tableLayoutPanel122";
-			this.tableLayoutPanel122.RowCount = circleDiameter;
+			this.tableLayoutPanel122.RowCount = 10;
 			this.tableLayoutPanel122.RowStyles.Add(new RowStyle(SizeType.Percent, 7.7777777F));
 			this.tableLayoutPanel122.RowStyles.Add(new RowStyle(SizeType.Percent, 7.7777777F));
 			this.tableLayoutPanel122.RowStyles.Add(new RowStyle(SizeType.Percent, 7.7777777F));
@@ -761,7 +761,7 @@ namespace norsalor {
 			this.numericUpDown1.Location = new System.Drawing.Point(314, 36);
 			this.numericUpDown1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
 			this.numericUpDown1.Maximum = new decimal(new int[] {
-            circleDiameter,
+            10,
             0,
             0,
             0});

@@ -113,7 +113,7 @@ namespace norsalor
             this.groupBox8.TabStop = false;
             this.groupBox8.Text = "Configuration";
             this.checkBox26.AutoSize = true;
-            this.checkBox26.Location = new System.Drawing.Point(circleDiameter, 29);
+            this.checkBox26.Location = new System.Drawing.Point(10, 29);
             this.checkBox26.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.checkBox26.Name = "checkBox26";
             this.checkBox26.Size = new System.Drawing.Size(85, 24);
@@ -132,7 +132,7 @@ namespace norsalor
             this.panel90.Controls.Add(this.label468);
             this.panel90.Controls.Add(this.button63);
             this.panel90.Controls.Add(this.label469);
-            this.panel90.Location = new System.Drawing.Point(circleDiameter, 63);
+            this.panel90.Location = new System.Drawing.Point(10, 63);
             this.panel90.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.panel90.Name = "panel90";
             this.panel90.Size = new System.Drawing.Size(377, 535);
@@ -561,7 +561,7 @@ namespace norsalor
             this.label381.Location = new System.Drawing.Point(197, 64);
             this.label381.Name = "label381";
             this.label381.Size = new System.Drawing.Size(188, 32);
-            this.label381.TabIndex = circleDiameter;
+            this.label381.TabIndex = 10;
             this.label381.Text = "THRUSTER 4";
             this.label381.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.label380.AutoSize = true;

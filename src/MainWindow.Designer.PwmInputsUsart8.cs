@@ -292,7 +292,7 @@ public partial class MainWindow : Form
         radioButton26.Margin = new Padding(3, 4, 3, 4);
         radioButton26.Name = "radioButton26";
         radioButton26.Size = new Size(67, 24);
-        radioButton26.TabIndex = circleDiameter;
+        radioButton26.TabIndex = 10;
         radioButton26.TabStop = true;
         radioButton26.Text = "I-BUS";
         radioButton26.UseVisualStyleBackColor = true;
@@ -403,8 +403,8 @@ public partial class MainWindow : Form
         tableLayoutPanel7.Controls.Add(panel44, 0, 12);
         tableLayoutPanel7.Controls.Add(panel43, 1, 11);
         tableLayoutPanel7.Controls.Add(panel42, 0, 11);
-        tableLayoutPanel7.Controls.Add(panel41, 1, circleDiameter);
-        tableLayoutPanel7.Controls.Add(panel40, 0, circleDiameter);
+        tableLayoutPanel7.Controls.Add(panel41, 1, 10);
+        tableLayoutPanel7.Controls.Add(panel40, 0, 10);
         tableLayoutPanel7.Controls.Add(panel39, 1, 9);
         tableLayoutPanel7.Controls.Add(panel38, 0, 9);
         tableLayoutPanel7.Controls.Add(panel37, 1, 8);

@@ -70,7 +70,7 @@ namespace norsalor
             this.checkBox25.Margin = new System.Windows.Forms.Padding(3, 13, 3, 4);
             this.checkBox25.Name = "checkBox25";
             this.checkBox25.Size = new System.Drawing.Size(156, 24);
-            this.checkBox25.TabIndex = circleDiameter;
+            this.checkBox25.TabIndex = 10;
             this.checkBox25.Text = "Last received value";
             this.checkBox25.UseVisualStyleBackColor = true;
             this.checkBox25.Visible = false;
@@ -264,7 +264,7 @@ namespace norsalor
             this.checkBox23.Margin = new System.Windows.Forms.Padding(3, 13, 3, 4);
             this.checkBox23.Name = "checkBox23";
             this.checkBox23.Size = new System.Drawing.Size(156, 24);
-            this.checkBox23.TabIndex = circleDiameter;
+            this.checkBox23.TabIndex = 10;
             this.checkBox23.Text = "Last received value";
             this.checkBox23.UseVisualStyleBackColor = true;
             this.checkBox23.Visible = false;
@@ -458,7 +458,7 @@ namespace norsalor
             this.checkBox21.Margin = new System.Windows.Forms.Padding(3, 13, 3, 4);
             this.checkBox21.Name = "checkBox21";
             this.checkBox21.Size = new System.Drawing.Size(156, 24);
-            this.checkBox21.TabIndex = circleDiameter;
+            this.checkBox21.TabIndex = 10;
             this.checkBox21.Text = "Last received value";
             this.checkBox21.UseVisualStyleBackColor = true;
             this.checkBox21.Visible = false;
@@ -652,7 +652,7 @@ namespace norsalor
             this.checkBox20.Margin = new System.Windows.Forms.Padding(3, 13, 3, 4);
             this.checkBox20.Name = "checkBox20";
             this.checkBox20.Size = new System.Drawing.Size(156, 24);
-            this.checkBox20.TabIndex = circleDiameter;
+            this.checkBox20.TabIndex = 10;
             this.checkBox20.Text = "Last received value";
             this.checkBox20.UseVisualStyleBackColor = true;
             this.checkBox20.Visible = false;
@@ -846,7 +846,7 @@ namespace norsalor
             this.checkBox_pwmout_2_failsafe_lastreceived_lastreceived.Margin = new System.Windows.Forms.Padding(3, 13, 3, 4);
             this.checkBox_pwmout_2_failsafe_lastreceived_lastreceived.Name = "checkBox_pwmout_2_failsafe_lastreceived_lastreceived";
             this.checkBox_pwmout_2_failsafe_lastreceived_lastreceived.Size = new System.Drawing.Size(156, 24);
-            this.checkBox_pwmout_2_failsafe_lastreceived_lastreceived.TabIndex = circleDiameter;
+            this.checkBox_pwmout_2_failsafe_lastreceived_lastreceived.TabIndex = 10;
             this.checkBox_pwmout_2_failsafe_lastreceived_lastreceived.Text = "Last received value";
             this.checkBox_pwmout_2_failsafe_lastreceived_lastreceived.UseVisualStyleBackColor = true;
             this.checkBox_pwmout_2_failsafe_lastreceived_lastreceived.Visible = false;

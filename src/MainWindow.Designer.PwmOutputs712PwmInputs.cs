@@ -182,7 +182,7 @@ namespace norsalor
             this.checkBox22.Margin = new System.Windows.Forms.Padding(3, 13, 3, 4);
             this.checkBox22.Name = "checkBox22";
             this.checkBox22.Size = new System.Drawing.Size(156, 24);
-            this.checkBox22.TabIndex = circleDiameter;
+            this.checkBox22.TabIndex = 10;
             this.checkBox22.Text = "Last received value";
             this.checkBox22.UseVisualStyleBackColor = true;
             this.checkBox22.Visible = false;

@@ -683,7 +683,7 @@ namespace norsalor
             this.label15.Margin = new System.Windows.Forms.Padding(3, 20, 3, 0);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(88, 20);
-            this.label15.TabIndex = circleDiameter;
+            this.label15.TabIndex = 10;
             this.label15.Text = "Start switch:";
             this.toolTip1.SetToolTip(this.label15, "The Auto RPM controller is considered ON when receiving a signal above 1800 us.\r\n" +
         "It is disabled with values lower or equal to 1200 us.\r\nValues in between retain" +

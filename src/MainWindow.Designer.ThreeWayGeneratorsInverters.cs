@@ -207,7 +207,7 @@ namespace norsalor
 			this.tableLayoutPanel54.Location = new System.Drawing.Point(3, 24);
 			this.tableLayoutPanel54.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
 			this.tableLayoutPanel54.Name = "tableLayoutPanel54";
-			this.tableLayoutPanel54.RowCount = circleDiameter;
+			this.tableLayoutPanel54.RowCount = 10;
 			this.tableLayoutPanel54.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 7.7777777F));
 			this.tableLayoutPanel54.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 7.7777777F));
 			this.tableLayoutPanel54.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 7.7777777F));

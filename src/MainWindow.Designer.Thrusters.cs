@@ -98,7 +98,7 @@ namespace norsalor
             label322.AutoSize = true;
             label322.Font = new Font("Segoe UI", 8F, FontStyle.Italic);
             label322.ForeColor = Color.FromArgb(64, 64, 64);
-            label322.Location = new Point(circleDiameter, 441);
+            label322.Location = new Point(10, 441);
             label322.Name = "label322";
             label322.Size = new Size(298, 171);
             label322.TabIndex = 27;

@@ -362,7 +362,7 @@ namespace norsalor {
             tableLayoutPanel42.Location = new System.Drawing.Point(3, 24);
             tableLayoutPanel42.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             tableLayoutPanel42.Name = "tableLayoutPanel42";
-            tableLayoutPanel42.RowCount = circleDiameter;
+            tableLayoutPanel42.RowCount = 10;
             tableLayoutPanel42.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 7.7777777F));
             tableLayoutPanel42.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 7.7777777F));
             tableLayoutPanel42.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 7.7777777F));

@@ -708,7 +708,7 @@ public partial class MainWindow
         panel21.Margin = new Padding(3, 4, 3, 4);
         panel21.Name = "panel21";
         panel21.Size = new System.Drawing.Size(293, 28);
-        panel21.TabIndex = circleDiameter;
+        panel21.TabIndex = 10;
         label83.AutoSize = true;
         label83.Location = new System.Drawing.Point(210, 5);
         label83.Name = "label83";

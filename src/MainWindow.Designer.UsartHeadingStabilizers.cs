@@ -360,7 +360,7 @@ public partial class MainWindow : SystemWindows.Form
             this.numericUpDown_dp_steering_deadzone.Size = new SystemDrawing.Size(61, 27);
             this.numericUpDown_dp_steering_deadzone.TabIndex = 42;
             this.numericUpDown_dp_steering_deadzone.Value = new decimal(new int[] {
-            circleDiameter,
+            10,
             0,
             0,
             0});

@@ -588,7 +588,7 @@ namespace norsalor
             label349.Margin = new Padding(3, 20, 3, 0);
             label349.Name = "label349";
             label349.Size = new Size(88, 20);
-            label349.TabIndex = circleDiameter;
+            label349.TabIndex = 10;
             label349.Text = "Start switch:";
             toolTip1.SetToolTip(label349, "The Auto RPM controller is considered ON when receiving a signal above 1800 us.\r\nIt is disabled with values lower or equal to 1200 us.\r\nValues in between retain the previous state,.");
             

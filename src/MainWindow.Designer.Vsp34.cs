@@ -706,7 +706,7 @@ namespace norsalor
             label482.Margin = new Padding(3, 20, 3, 0);
             label482.Name = "label482";
             label482.Size = new Size(88, 20);
-            label482.TabIndex = circleDiameter;
+            label482.TabIndex = 10;
             label482.Text = "Start switch:";
             toolTip1.SetToolTip(label482, "The Auto RPM controller is considered ON when receiving a signal above 1800 us.\r\nIt is disabled with values lower or equal to 1200 us.\r\nValues in between retain the previous state,.");
             // 

@@ -334,7 +334,7 @@ namespace norsalor
             label_zdrive_1_stream_dp_status.Location = new System.Drawing.Point(259, 0);
             label_zdrive_1_stream_dp_status.Name = "label_zdrive_1_stream_dp_status";
             label_zdrive_1_stream_dp_status.Size = new System.Drawing.Size(122, 32);
-            label_zdrive_1_stream_dp_status.TabIndex = circleDiameter;
+            label_zdrive_1_stream_dp_status.TabIndex = 10;
             label_zdrive_1_stream_dp_status.Text = "DP MODE";
             label_zdrive_1_stream_dp_status.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 

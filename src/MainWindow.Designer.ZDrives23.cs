@@ -134,7 +134,7 @@ public partial class MainWindow : Form
         label_zdrive_2_stream_dp_status.Location = new System.Drawing.Point(259, 0);
         label_zdrive_2_stream_dp_status.Name = "label_zdrive_2_stream_dp_status";
         label_zdrive_2_stream_dp_status.Size = new System.Drawing.Size(122, 32);
-        label_zdrive_2_stream_dp_status.TabIndex = circleDiameter;
+        label_zdrive_2_stream_dp_status.TabIndex = 10;
         label_zdrive_2_stream_dp_status.Text = "DP ENABLED";
         label_zdrive_2_stream_dp_status.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         label_zdrive_2_stream_thrust.AutoSize = true;
@@ -628,7 +628,7 @@ public partial class MainWindow : Form
         label_zdrive_3_stream_dp_status.Location = new System.Drawing.Point(259, 0);
         label_zdrive_3_stream_dp_status.Name = "label_zdrive_3_stream_dp_status";
         label_zdrive_3_stream_dp_status.Size = new System.Drawing.Size(122, 32);
-        label_zdrive_3_stream_dp_status.TabIndex = circleDiameter;
+        label_zdrive_3_stream_dp_status.TabIndex = 10;
         label_zdrive_3_stream_dp_status.Text = "DP ENABLED";
         label_zdrive_3_stream_dp_status.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         label_zdrive_3_stream_thrust.AutoSize = true;

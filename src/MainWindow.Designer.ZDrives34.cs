@@ -650,7 +650,7 @@ namespace norsalor {
             label_zdrive_4_stream_dp_status.Location = new Point(259, 0);
             label_zdrive_4_stream_dp_status.Name = "label_zdrive_4_stream_dp_status";
             label_zdrive_4_stream_dp_status.Size = new Size(122, 32);
-            label_zdrive_4_stream_dp_status.TabIndex = circleDiameter;
+            label_zdrive_4_stream_dp_status.TabIndex = 10;
             label_zdrive_4_stream_dp_status.Text = "DP ENABLED";
             label_zdrive_4_stream_dp_status.TextAlign = ContentAlignment.MiddleCenter;
             // 

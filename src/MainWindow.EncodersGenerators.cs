@@ -17,7 +17,7 @@ namespace norsalor
         {
             // The same field sets the Modbus unit identifier here and the drawn circle size in the
             // propeller paint handler, so changing its value changes both.
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 1320;
             int count = 24;
 
@@ -599,7 +599,7 @@ namespace norsalor
                 groupBox_sgenerator_6.Text = data["generator_6"]["rename"];
 
             //custom poll since we are reading multiple devices
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 509;
             int count = 20;
 
@@ -821,7 +821,7 @@ namespace norsalor
 
         private void initialize_heading()
         {
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 600;
             int count = 20;
 

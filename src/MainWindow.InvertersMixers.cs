@@ -271,7 +271,7 @@ namespace norsalor
         #region INVERTERS
         private void Initialize_Inverters()
         {
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int addr = 1230;
             // Covers registers 1230 to 1249. data[0] and data[1] are the enable flags written at
             // 1230 and 1231. data[13] and data[14] are the inputs written at 1243 and 1244, since
@@ -780,7 +780,7 @@ namespace norsalor
 
         private void initialize_mixers()
         {
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int addr = 1270;
             // Covers registers 1270 to 1309. Offsets within the block are: +0/+1 enable (1270,
             // 1271), +6/+7 first input (1276, 1277), +12/+13 second input (1282, 1283), and

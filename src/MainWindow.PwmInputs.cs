@@ -167,9 +167,9 @@ namespace norsalor
                     groupBox_pwminput_6.Text = data["pwm_input_6"]["rename"];
                 }
 
-                int unitIdentifier = circleDiameter;
+                int unitIdentifier = modbusUnitId;
                 int startingAddress = 14;
-                int count = circleDiameter;
+                int count = 10;
                 try
                 {
                 
@@ -338,8 +338,7 @@ namespace norsalor
                    {
                     PollPwmInputs(unitIdentifier, startingAddress, count);
                 }
-                    // The pause between reads, in milliseconds, is the value of circleDiameter.
-                    await Task.Delay(circleDiameter); // Adjust the delay between attempts as needed
+                    await Task.Delay(10); // Adjust the delay between attempts as needed
                 }
             }
 
@@ -571,10 +570,10 @@ namespace norsalor
                 if (radioButton_pwmin_1_mode_pwm.Checked)
                 {
                     // Input 1's mode register is 14, and code 1 is pwm, matching the read in
-                    // initializePwmInputs. The second write sends 1 to the address held in
-                    // circleDiameter. Rpm mode does the same, switch mode does not.
+                    // initializePwmInputs. The second write sends 1 to register 10. Rpm mode does
+                    // the same, switch mode does not.
                     sendToModbus(14, 1);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                     
                 }
             }
@@ -584,7 +583,7 @@ namespace norsalor
                 if (radioButton_pwmin_1_mode_rpm.Checked)
                 {
                     sendToModbus(14, 0);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 
             }
             }
@@ -609,7 +608,7 @@ namespace norsalor
                 if (radioButton_pwmin_2_mode_pwm.Checked)
                 {
                   sendToModbus(15, 1);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 }
             }
 
@@ -618,7 +617,7 @@ namespace norsalor
                 if (radioButton_pwmin_2_mode_rpm.Checked)
                 {
                     sendToModbus(15, 0);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 
             }
             }
@@ -637,7 +636,7 @@ namespace norsalor
                 if (radioButton_pwmin_3_mode_pwm.Checked)
                 {
                     sendToModbus(16, 1);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 
             }
             }
@@ -647,7 +646,7 @@ namespace norsalor
                 if (radioButton_pwmin_3_mode_rpm.Checked)
                 {
                     sendToModbus(16, 0);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
 
 
             }
@@ -667,7 +666,7 @@ namespace norsalor
                 if (radioButton_pwmin_4_mode_pwm.Checked)
                 {
                     sendToModbus(17, 1);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 
             }
             }
@@ -677,7 +676,7 @@ namespace norsalor
                 if (radioButton_pwmin_4_mode_rpm.Checked)
                 {
                     sendToModbus(17, 0);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 
             }
             }
@@ -696,7 +695,7 @@ namespace norsalor
                 if (radioButton_pwmin_5_mode_pwm.Checked)
                 {
                     sendToModbus(18, 1);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 
             }
             }
@@ -706,7 +705,7 @@ namespace norsalor
                 if (radioButton_pwmin_5_mode_rpm.Checked)
                 {
                     sendToModbus(18, 0);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 
             }
             }
@@ -725,7 +724,7 @@ namespace norsalor
                 if (radioButton_pwmin_6_mode_pwm.Checked)
                 {
                     sendToModbus(19, 1);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 }
             }
 
@@ -734,7 +733,7 @@ namespace norsalor
                 if (radioButton_pwmin_6_mode_rpm.Checked)
                 {
                     sendToModbus(19, 0);
-                sendToModbus(circleDiameter, 1);
+                sendToModbus(10, 1);
                 }
             }
 

@@ -36,7 +36,7 @@ namespace norsalor
         /// </summary>
         private void initialize_pwmout16()
         {
-            var unitIdentifier = 10;
+            var unitIdentifier = modbusUnitId;
             var startingAddress = 100 + 50;
             var quantity = 49;
             try

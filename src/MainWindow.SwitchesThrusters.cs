@@ -268,7 +268,7 @@ namespace norsalor
             // respond until every block is read: at least about 2.4 s of sleeping plus the reads.
             for (int index = 0; index <= 2400; index += 50)
             {
-                get50params(data, 10, index, 50);
+                get50params(data, modbusUnitId, index, 50);
                 Thread.Sleep(50);
             }
 
@@ -349,7 +349,7 @@ namespace norsalor
                 }
             }
 
-            int unitIdentifier = 10;
+            int unitIdentifier = modbusUnitId;
 
             int startingAddress = 1200;
             int count = 30;
@@ -622,7 +622,7 @@ namespace norsalor
             // the first poll stores a reading.
             sthrusterInputValue = 1500;
 
-            int unitIdentifier = 10;
+            int unitIdentifier = modbusUnitId;
 
             int startingAddress = 880;
             int count = 49;
@@ -662,7 +662,7 @@ namespace norsalor
         // polling for display
         private void begin_thrusters_stream()
         {
-            int unitIdentifier = 10;
+            int unitIdentifier = modbusUnitId;
 
             int startingAddress = 880;
             int count = 49;
@@ -947,7 +947,7 @@ namespace norsalor
         // reads device info and selected receiver type
         private void initializeUsart8()
         {
-            int unitIdentifier = 10;
+            int unitIdentifier = modbusUnitId;
 
             int startingAddress = 0;
             int count = 20;
@@ -1029,7 +1029,7 @@ namespace norsalor
         /// </summary>
         private void usart8_start_stream()
         {
-            int unitIdentifier = 10;
+            int unitIdentifier = modbusUnitId;
 
             int startingAddress = 320;
             int count = 20;
@@ -1053,7 +1053,7 @@ namespace norsalor
                     PollPwmSerial(unitIdentifier, startingAddress, count);
                 }
                 // wait for a certain delay before the next polling iteration
-                await Task.Delay(circleDiameter);
+                await Task.Delay(10);
             }
         }
     }

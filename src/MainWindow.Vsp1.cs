@@ -235,7 +235,7 @@ public partial class MainWindow : Form
         radioButton_vsp1_direct_mode.Checked = true;
         switchVsp1InputMode(1);
 
-        int unitIdentifier = circleDiameter;
+        int unitIdentifier = modbusUnitId;
         int startingAddress = 2109; int count = 49;
         //  Move first time to the middle
         try
@@ -340,7 +340,7 @@ public partial class MainWindow : Form
     private void begin_vsp1_stream()
     {
 
-        int unitIdentifier = circleDiameter;
+        int unitIdentifier = modbusUnitId;
         int startingAddress = 2109; int count = 49;
 
         // A new token source is created even when not connected, so a later tab change always has
@@ -808,7 +808,7 @@ public partial class MainWindow : Form
         // device.
         switchvsp2InputMode(1);
 
-        int unitIdentifier = circleDiameter;
+        int unitIdentifier = modbusUnitId;
         int startingAddress = 2139; int count = 49;
         //  Move first time to the middle
         try
@@ -963,7 +963,7 @@ public partial class MainWindow : Form
     private void begin_vsp2_stream()
     {
 
-        int unitIdentifier = circleDiameter;
+        int unitIdentifier = modbusUnitId;
         int startingAddress = 2139; int count = 49;
 
         _cancellationTokenSourcevsp2 = new CancellationTokenSource();

@@ -72,8 +72,8 @@ namespace norsalor
 
                     if (response[11] >= inputMin && response[11] <= inputMax)
                     {
-                        label_vsp2_positions_stream.Text = "X:" + response[circleDiameter] + " Y: " + response[11];
-                        vsp2MoveCircle(response[circleDiameter], response[11]);
+                        label_vsp2_positions_stream.Text = "X:" + response[10] + " Y: " + response[11];
+                        vsp2MoveCircle(response[10], response[11]);
                     }
                 }
             }
@@ -375,7 +375,7 @@ namespace norsalor
             // CheckedChanged. This explicit call makes the direct and mapped panels match the
             // selection either way.
             switchvsp3InputMode(1);
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 2139;
             int count = 49;
 
@@ -510,8 +510,8 @@ namespace norsalor
                     // and the circle keep their last position.
                     if (response[11] >= inputMin && response[11] <= inputMax)
                     {
-                        label_vsp3_positions_stream.Text = "X:" + response[circleDiameter] + " Y: " + response[11];
-                        vsp3MoveCircle(response[circleDiameter], response[11]);
+                        label_vsp3_positions_stream.Text = "X:" + response[10] + " Y: " + response[11];
+                        vsp3MoveCircle(response[10], response[11]);
                     }
                 }
             }
@@ -813,7 +813,7 @@ namespace norsalor
 
         private void initialize_zdrive_1()
         {
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 900;
             int count = 49;
 
@@ -858,7 +858,7 @@ namespace norsalor
 
 
 
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 900;
             int count = 49;
 
@@ -904,7 +904,7 @@ namespace norsalor
                     var response = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
                     // The same two values that feed the labels also drive the gauges below, so
                     // text and drawing always come from one read.
-                    label_zdrive_1_stream_azimut.Text = "AZT: " + response[circleDiameter].ToString();
+                    label_zdrive_1_stream_azimut.Text = "AZT: " + response[10].ToString();
                     label_zdrive_1_stream_thrust.Text = "THR: " + response[11].ToString();
 
                     // Only 1 at index 12 shows "DP MODE". Any other value clears the label.
@@ -916,7 +916,7 @@ namespace norsalor
                     }
 
                     SetLengthZDrive1(response[11]);
-                    SetAngle_zdrive_1(response[circleDiameter]);
+                    SetAngle_zdrive_1(response[10]);
                 }
             }
             catch

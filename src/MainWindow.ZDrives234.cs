@@ -109,9 +109,7 @@ namespace norsalor
         /// </summary>
         private void initialize_zdrive_2()
         {
-            // The same circleDiameter value serves here as the unit id and in the poll as the
-            // azimuth offset.
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 915;
             int count = 20;
 
@@ -154,7 +152,7 @@ namespace norsalor
 
             initialize_zdrive_2();
 
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 915;
             int count = 20;
 
@@ -205,9 +203,8 @@ namespace norsalor
                 {
                     var data = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
 
-                    // The azimuth comes from offset circleDiameter of the block, so that value
-                    // must stay below count (20) or the index throws into the catch.
-                    label_zdrive_2_stream_azimut.Text = "AZT: " + data[circleDiameter].ToString();
+                    // The azimuth comes from offset 10 of the block.
+                    label_zdrive_2_stream_azimut.Text = "AZT: " + data[10].ToString();
                     // Offset 11 is register 926, the thrust value.
                     label_zdrive_2_stream_thrust.Text = "THR: " + data[11].ToString();
                     // Offset 12 (register 927) shows DP MODE only for exactly 1; any other value
@@ -226,7 +223,7 @@ namespace norsalor
                     // message. When thrust is the one that throws, the azimuth is not updated on
                     // that pass.
                     SetLengthZDrive2(data[11]);
-                    SetAngle_zdrive_2(data[circleDiameter]);
+                    SetAngle_zdrive_2(data[10]);
                 }
             }
             catch
@@ -486,7 +483,7 @@ namespace norsalor
         private void initialize_zdrive_3()
         {
             // Reads the same addresses and unit id as the second drive's loader.
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 915;
             int count = 20;
 
@@ -518,7 +515,7 @@ namespace norsalor
 
             initialize_zdrive_3();
 
-            int unitIdentifier = circleDiameter;
+            int unitIdentifier = modbusUnitId;
             int startingAddress = 915;
             int count = 20;
 
@@ -555,7 +552,7 @@ namespace norsalor
                 {
                     var data = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
 
-                    label_zdrive_3_stream_azimut.Text = "AZT: " + data[circleDiameter].ToString();
+                    label_zdrive_3_stream_azimut.Text = "AZT: " + data[10].ToString();
                     label_zdrive_3_stream_thrust.Text = "THR: " + data[11].ToString();
                     // Only exactly 1 at offset 12 counts as DP mode.
                     if (data[12] == 1)
@@ -570,7 +567,7 @@ namespace norsalor
                     // An out-of-range thrust throws here and skips the azimuth update on this
                     // pass.
                     SetLengthZDrive3(data[11]);
-                    SetAngle_zdrive_3(data[circleDiameter]);
+                    SetAngle_zdrive_3(data[10]);
                 }
             }
             catch
@@ -800,7 +797,7 @@ namespace norsalor
         /// </summary>
         private void initialize_zdrive_4()
         {
-            int unitIdentifier = circleDiameter;  // Identifier for the Modbus device.
+            int unitIdentifier = modbusUnitId;  // Identifier for the Modbus device.
             // Offsets below are relative to this address: data[n] is register 915 + n.
             int startingAddress = 915; // The first register address to start reading from.
             int count = 20;  // Number of registers to read starting from the specified address.
@@ -848,7 +845,7 @@ namespace norsalor
             initialize_zdrive_4();
 
             // Configuration parameters for the Modbus communication.
-            int unitIdentifier = circleDiameter;  // Unit identifier for the Modbus device.
+            int unitIdentifier = modbusUnitId;  // Unit identifier for the Modbus device.
             int startingAddress = 915;  // Starting address of the holding registers to read.
             int count = 20;  // Number of registers to read in each read operation.
 
@@ -911,7 +908,7 @@ namespace norsalor
                     var data = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
 
                     // Update UI components with the fetched data.
-                    label_zdrive_4_stream_azimut.Text = "AZT: " + data[circleDiameter].ToString();
+                    label_zdrive_4_stream_azimut.Text = "AZT: " + data[10].ToString();
                     // Offset 11 is register 926.
                     label_zdrive_4_stream_thrust.Text = "THR: " + data[11].ToString();
                     // Offset 12 is register 927; only exactly 1 shows DP MODE.
@@ -927,7 +924,7 @@ namespace norsalor
                     // Update Z-Drive with new data retrieved from the device.
                     SetLengthZDrive4(data[11]);
                     // Skipped when the thrust setter above throws for a value outside 499 to 2501.
-                    SetAngle_zdrive_4(data[circleDiameter]);
+                    SetAngle_zdrive_4(data[10]);
                 }
             }
             catch

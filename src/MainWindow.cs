@@ -1975,6 +1975,7 @@ namespace norsalor
         /// - 5, y - 5), half the diameter in from the centre.
         /// </summary>
         private const int circleDiameter = 10;
+        private const int modbusUnitId = 10;
         /// <summary>
         /// inputMin and inputMax bound the expected input readings, a span of 1000. A reading of
         /// 1250 sits a quarter of the way up: (1250 - 1000) / (2000 - 1000) = 0.25. With int
