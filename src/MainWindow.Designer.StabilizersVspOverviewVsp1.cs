@@ -803,7 +803,7 @@ namespace norsalor
             this.numericUpDown_vsp1_rpm_target.Location = new System.Drawing.Point(239, 4);
             this.numericUpDown_vsp1_rpm_target.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.numericUpDown_vsp1_rpm_target.Maximum = new decimal(new int[] {
-            inputMin,
+            1000,
             0,
             0,
             0});

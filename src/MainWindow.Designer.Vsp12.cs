@@ -663,7 +663,7 @@ namespace norsalor
             
             numericUpDown_vsp2_rpm_target.Location = new Point(239, 4);
             numericUpDown_vsp2_rpm_target.Margin = new Padding(3, 4, 3, 4);
-            numericUpDown_vsp2_rpm_target.Maximum = new decimal(new int[] { inputMin, 0, 0, 0 });
+            numericUpDown_vsp2_rpm_target.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
             numericUpDown_vsp2_rpm_target.Minimum = new decimal(new int[] { 130, 0, 0, 0 });
             numericUpDown_vsp2_rpm_target.Name = "numericUpDown_vsp2_rpm_target";
             numericUpDown_vsp2_rpm_target.Size = new Size(137, 27);

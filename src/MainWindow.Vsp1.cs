@@ -741,7 +741,7 @@ public partial class MainWindow : Form
         input = Math.Max(inputMin, Math.Min(inputMax, input));
 
         // Calculate the corresponding position within the panel
-        return ((input - inputMin) * panelSize) / inputMin;
+        return ((input - inputMin) * panelSize) / (inputMax - inputMin);
     }
 
     // Function to move the circle based on input values

@@ -59,11 +59,10 @@ namespace norsalor
         
         public void SetAngle_zdrive_4(int input)
         {
-            // The accepted range is inputMin - 501 through inputMin + 1501, with both ends
-            // included.
-            if (input < (inputMin - 501) || input > (inputMin + 1501))
+            // The accepted range is 499 through 2501, with both ends included.
+            if (input < 499 || input > 2501)
             {
-                throw new ArgumentOutOfRangeException($"Input must be between {inputMin} and {inputMin + 1000}.");
+                throw new ArgumentOutOfRangeException($"Input must be between {inputMin} and {inputMax}.");
             }
 
             // Calculate angle in degrees
@@ -78,9 +77,9 @@ namespace norsalor
         public void SetLengthZDrive4(int input)
         {
             // This uses the same accepted span as SetAngle_zdrive_4.
-            if (input < (inputMin - 501) || input > (inputMin + 1501))
+            if (input < 499 || input > 2501)
             {
-                throw new ArgumentOutOfRangeException($"Input must be between {inputMin} and {inputMin + 1000}.");
+                throw new ArgumentOutOfRangeException($"Input must be between {inputMin} and {inputMax}.");
             }
 
             // This is centred on a fixed 1500, not on inputMin. An input of 2000 gives 1.0, 1000
