@@ -857,7 +857,6 @@ namespace norsalor
         private void panel_thruster_bow_stream_Paint(object sender, PaintEventArgs e)
         {
             Panel bthrusterpanel_sender = sender as Panel;
-            int circleDiameter = 10;
 
             // calculate center position for the line and circle
             int centerX = bthrusterpanel_sender.Width / 2;
@@ -899,7 +898,6 @@ namespace norsalor
         private void panel_thruster_stern_stream_Paint(object sender, PaintEventArgs e)
         {
             Panel sthrusterpanel_sender = sender as Panel;
-            int circleDiameter = 10;
 
             // calculate center position for the line and circle
             int centerX = (sthrusterpanel_sender.Width - circleDiameter) / 2;
