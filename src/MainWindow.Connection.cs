@@ -433,7 +433,7 @@ namespace norsalor
                 {
                     _client.WriteSingleRegister(modbusUnitId /* slave ID */,
                                                       1 /* start address */,
-                                                      (short)1);
+                                                      1);
 
                     var actualValue = _client.ReadHoldingRegisters<short>
                     (
@@ -626,7 +626,7 @@ namespace norsalor
                     // send reset command
                     _client.WriteSingleRegister(modbusUnitId /* slave ID */,
                                                       0 /* start address */,
-                                                      (short)0);
+                                                      0);
 
                     var actualValue = _client.ReadHoldingRegisters<short>
                     (
@@ -1130,12 +1130,12 @@ namespace norsalor
         {
             if (checkBox_cutoffs_1_enabled.Checked)
             {
-                sendToModbus(1300, (short)1);
+                sendToModbus(1300, 1);
                 panel_cutoff_1.Enabled = true;
             }
             else
             {
-                sendToModbus(1300, (short)0);
+                sendToModbus(1300, 0);
                 panel_cutoff_1.Enabled = false;
             }
             
@@ -1145,12 +1145,12 @@ namespace norsalor
         {
             if (checkBox_cutoffs_2_enabled.Checked)
             {
-                sendToModbus(1301, (short)1);
+                sendToModbus(1301, 1);
                 panel_cutoff_2.Enabled = true;
             }
             else
             {
-                sendToModbus(1301, (short)0);
+                sendToModbus(1301, 0);
                 panel_cutoff_2.Enabled = false;
             }
         }

@@ -267,7 +267,7 @@ namespace norsalor
         private void numericUpDown_incremental_1_speed_ValueChanged(object sender, EventArgs e)
         {
             //1st speed is 6, 2nd speed is 7, 3rd speed is 16, 4th speed is 17
-            sendToModbus(1320 + (short)6, (short)(numericUpDown_incremental_1_speed.Value));
+            sendToModbus(1320 + 6, (short)(numericUpDown_incremental_1_speed.Value));
         }
 
         /// <summary>

@@ -1177,7 +1177,7 @@ namespace norsalor
         /// </summary>
         private void trackBar_mixer_1_weight_ValueChanged(object sender, EventArgs e)
         {
-            numericUpDown_mixer_1_weight.Value = (int)trackBar_mixer_1_weight.Value;
+            numericUpDown_mixer_1_weight.Value = trackBar_mixer_1_weight.Value;
         }
 
         private void numericUpDown_mixer_2_weight_ValueChanged(object sender, EventArgs e)
@@ -1195,7 +1195,7 @@ namespace norsalor
         /// </summary>
         private void trackBar_mixer_2_weight_Scroll(object sender, EventArgs e)
         {
-            numericUpDown_mixer_2_weight.Value = (int)trackBar_mixer_2_weight.Value;
+            numericUpDown_mixer_2_weight.Value = trackBar_mixer_2_weight.Value;
         }
     }
 }

@@ -353,46 +353,46 @@ namespace norsalor
                     // Only readings strictly between 900 and 2100 move the bar. Any other reading
                     // leaves the bar where it was, including negative values from registers above
                     // 32767 read as short.
-                    if ((int)inputRegister[0] > 900 && inputRegister[0] < 2100)
+                    if (inputRegister[0] > 900 && inputRegister[0] < 2100)
                     {
                         // Setting the value and then value - 1 makes the bar show the new position
                         // at once instead of animating toward it under visual styles. For a
                         // reading of 1500 the bar ends at 1499. The bar's Minimum and Maximum must
                         // cover 900 through 2099. If they do not, the setter throws and the catch
                         // below skips the rest of this pass, labels included.
-                        progressBar_pwminput_1.Value = (int)inputRegister[0];
+                        progressBar_pwminput_1.Value = inputRegister[0];
                         progressBar_pwminput_1.Value = inputRegister[0] - 1;
                     }
                     
                 
-                    if ((int)inputRegister[1] > 900 && inputRegister[1] < 2100)
+                    if (inputRegister[1] > 900 && inputRegister[1] < 2100)
                     {
-                        progressBar_pwminput_2.Value = (int)inputRegister[1];
+                        progressBar_pwminput_2.Value = inputRegister[1];
                         progressBar_pwminput_2.Value = inputRegister[1] - 1;
                     }
                     
-                    if ((int)inputRegister[2] > 900 && inputRegister[2] < 2100)
+                    if (inputRegister[2] > 900 && inputRegister[2] < 2100)
                     {
-                        progressBar_pwminput_3.Value = (int)inputRegister[2];
+                        progressBar_pwminput_3.Value = inputRegister[2];
                         progressBar_pwminput_3.Value = inputRegister[2] - 1;
                     }
                     
-                    if ((int)inputRegister[3] > 900 && inputRegister[3] < 2100)
+                    if (inputRegister[3] > 900 && inputRegister[3] < 2100)
                     {
-                        progressBar_pwminput_4.Value = (int)inputRegister[3];
+                        progressBar_pwminput_4.Value = inputRegister[3];
                         progressBar_pwminput_4.Value = inputRegister[3] - 1;
                     }
 
                 
-                    if ((int)inputRegister[4] > 900 && inputRegister[4] < 2100)
+                    if (inputRegister[4] > 900 && inputRegister[4] < 2100)
                     {
-                        progressBar_pwminput_5.Value = (int)inputRegister[4];
+                        progressBar_pwminput_5.Value = inputRegister[4];
                         progressBar_pwminput_5.Value = inputRegister[4] - 1;
                     }
                 
-                    if ((int)inputRegister[5] > 900 && inputRegister[5] < 2100)
+                    if (inputRegister[5] > 900 && inputRegister[5] < 2100)
                     {
-                        progressBar_pwminput_6.Value = (int)inputRegister[5];
+                        progressBar_pwminput_6.Value = inputRegister[5];
                         progressBar_pwminput_6.Value = inputRegister[5] - 1;
                     }
                 // The labels show every reading, in range or not, so a label can differ from a bar
@@ -420,41 +420,41 @@ namespace norsalor
                     if (isConnected)
                     {
                     var inputRegister = _client.ReadHoldingRegisters<short>(unitIdentifier, startingAddress, count);
-                    if ((int)inputRegister[0] > 900 && inputRegister[0] < 2100)
+                    if (inputRegister[0] > 900 && inputRegister[0] < 2100)
                     {
-                        progressBar_pwminput_1.Value = (int)inputRegister[0];
+                        progressBar_pwminput_1.Value = inputRegister[0];
                         progressBar_pwminput_1.Value = inputRegister[0] - 1;
                     }
 
 
-                    if ((int)inputRegister[1] > 900 && inputRegister[1] < 2100)
+                    if (inputRegister[1] > 900 && inputRegister[1] < 2100)
                     {
-                        progressBar_pwminput_2.Value = (int)inputRegister[1];
+                        progressBar_pwminput_2.Value = inputRegister[1];
                         progressBar_pwminput_2.Value = inputRegister[1] - 1;
                     }
 
-                    if ((int)inputRegister[2] > 900 && inputRegister[2] < 2100)
+                    if (inputRegister[2] > 900 && inputRegister[2] < 2100)
                     {
-                        progressBar_pwminput_3.Value = (int)inputRegister[2];
+                        progressBar_pwminput_3.Value = inputRegister[2];
                         progressBar_pwminput_3.Value = inputRegister[2] - 1;
                     }
 
-                    if ((int)inputRegister[3] > 900 && inputRegister[3] < 2100)
+                    if (inputRegister[3] > 900 && inputRegister[3] < 2100)
                     {
-                        progressBar_pwminput_4.Value = (int)inputRegister[3];
+                        progressBar_pwminput_4.Value = inputRegister[3];
                         progressBar_pwminput_4.Value = inputRegister[3] - 1;
                     }
 
 
-                    if ((int)inputRegister[4] > 900 && inputRegister[4] < 2100)
+                    if (inputRegister[4] > 900 && inputRegister[4] < 2100)
                     {
-                        progressBar_pwminput_5.Value = (int)inputRegister[4];
+                        progressBar_pwminput_5.Value = inputRegister[4];
                         progressBar_pwminput_5.Value = inputRegister[4] - 1;
                     }
 
-                    if ((int)inputRegister[5] > 900 && inputRegister[5] < 2100)
+                    if (inputRegister[5] > 900 && inputRegister[5] < 2100)
                     {
-                        progressBar_pwminput_6.Value = (int)inputRegister[5];
+                        progressBar_pwminput_6.Value = inputRegister[5];
                         progressBar_pwminput_6.Value = inputRegister[5] - 1;
                     }
                     label_pwmin_1_value.Text = inputRegister[0].ToString();

@@ -105,8 +105,8 @@ namespace norsalor
                         // Output 1 applies each limit only when the register holds 500 or more. A
                         // lower register value leaves that control showing its previous value.
                         // Outputs 2..12 below assign without this check.
-                        if (arr[0] >= 500) { numericUpDown_pwmout_1_lowerlimit.Value = (decimal)arr[0]; }
-                        if (arr[12] >= 500) { numericUpDown_pwmout_1_upperlimit.Value = (decimal)arr[12]; }
+                        if (arr[0] >= 500) { numericUpDown_pwmout_1_lowerlimit.Value = arr[0]; }
+                        if (arr[12] >= 500) { numericUpDown_pwmout_1_upperlimit.Value = arr[12]; }
                     }
                     catch (Exception ex) { MessageBox.Show( ex.Message + " @ PWMOUT_1", "Modbus error"); }
 
@@ -182,78 +182,78 @@ namespace norsalor
                         // ArgumentOutOfRangeException. Both limits share one try, so a rejected
                         // lower limit also skips the upper limit, and the user sees the message
                         // tagged with this output.
-                        numericUpDown_pwmout_2_lowerlimit.Value = (decimal)arr[1];
-                        numericUpDown_pwmout_2_upperlimit.Value = (decimal)arr[13];
+                        numericUpDown_pwmout_2_lowerlimit.Value = arr[1];
+                        numericUpDown_pwmout_2_upperlimit.Value = arr[13];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_2", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_3_lowerlimit.Value = (decimal)arr[2];
-                        numericUpDown_pwmout_3_upperlimit.Value = (decimal)arr[14];
+                        numericUpDown_pwmout_3_lowerlimit.Value = arr[2];
+                        numericUpDown_pwmout_3_upperlimit.Value = arr[14];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_3", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_4_lowerlimit.Value = (decimal)arr[3];
-                        numericUpDown_pwmout_4_upperlimit.Value = (decimal)arr[15];
+                        numericUpDown_pwmout_4_lowerlimit.Value = arr[3];
+                        numericUpDown_pwmout_4_upperlimit.Value = arr[15];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_4", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_5_lowerlimit.Value = (decimal)arr[4];
-                        numericUpDown_pwmout_5_upperlimit.Value = (decimal)arr[16];
+                        numericUpDown_pwmout_5_lowerlimit.Value = arr[4];
+                        numericUpDown_pwmout_5_upperlimit.Value = arr[16];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_5", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_6_lowerlimit.Value = (decimal)arr[5];
-                        numericUpDown_pwmout_6_upperlimit.Value = (decimal)arr[17];
+                        numericUpDown_pwmout_6_lowerlimit.Value = arr[5];
+                        numericUpDown_pwmout_6_upperlimit.Value = arr[17];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_6", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_7_lowerlimit.Value = (decimal)arr[6];
-                        numericUpDown_pwmout_7_upperlimit.Value = (decimal)arr[18];
+                        numericUpDown_pwmout_7_lowerlimit.Value = arr[6];
+                        numericUpDown_pwmout_7_upperlimit.Value = arr[18];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_7", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_8_lowerlimit.Value = (decimal)arr[7];
-                        numericUpDown_pwmout_8_upperlimit.Value = (decimal)arr[19];
+                        numericUpDown_pwmout_8_lowerlimit.Value = arr[7];
+                        numericUpDown_pwmout_8_upperlimit.Value = arr[19];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_8", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_9_lowerlimit.Value = (decimal)arr[8];
-                        numericUpDown_pwmout_9_upperlimit.Value = (decimal)arr[20];
+                        numericUpDown_pwmout_9_lowerlimit.Value = arr[8];
+                        numericUpDown_pwmout_9_upperlimit.Value = arr[20];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_9", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_10_lowerlimit.Value = (decimal)arr[9];
-                        numericUpDown_pwmout_10_upperlimit.Value = (decimal)arr[21];
+                        numericUpDown_pwmout_10_lowerlimit.Value = arr[9];
+                        numericUpDown_pwmout_10_upperlimit.Value = arr[21];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_10", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_11_lowerlimit.Value = (decimal)arr[10];
-                        numericUpDown_pwmout_11_upperlimit.Value = (decimal)arr[22];
+                        numericUpDown_pwmout_11_lowerlimit.Value = arr[10];
+                        numericUpDown_pwmout_11_upperlimit.Value = arr[22];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_11", "Modbus error"); }
 
                     try
                     {
-                        numericUpDown_pwmout_12_lowerlimit.Value = (decimal)arr[11];
-                        numericUpDown_pwmout_12_upperlimit.Value = (decimal)arr[23];
+                        numericUpDown_pwmout_12_lowerlimit.Value = arr[11];
+                        numericUpDown_pwmout_12_upperlimit.Value = arr[23];
                     }
                     catch (Exception ex) { MessageBox.Show(ex.Message + " @ PWMOUT_12", "Modbus error"); }
 
@@ -330,7 +330,7 @@ namespace norsalor
                 // blocks.
                 MessageBox.Show(ex.Message??"", "Modbus error");
                 // Reports the block that failed, for example "Unable to read registers 150 + 49]".
-                UpdateStatusStripText((string)$"Unable to read registers {startingAddress} + {quantity}]");
+                UpdateStatusStripText($"Unable to read registers {startingAddress} + {quantity}]");
             }
         }
 

@@ -46,11 +46,11 @@ namespace norsalor
             // runs, writing 1 or 0.
             if (checkBox_pwmout_8_invert.Checked == true)
             {
-                sendToModbus(181, (short)1);
+                sendToModbus(181, 1);
             }
             if (checkBox_pwmout_8_invert.Checked == false)
             {
-                sendToModbus(181, (short)0);
+                sendToModbus(181, 0);
             }
         }
 
@@ -58,11 +58,11 @@ namespace norsalor
         {
             if (checkBox_pwmout_9_invert.Checked == true)
             {
-                sendToModbus(182, (short)1);
+                sendToModbus(182, 1);
             }
             if (checkBox_pwmout_9_invert.Checked == false)
             {
-                sendToModbus(182, (short)0);
+                sendToModbus(182, 0);
             }
         }
 
@@ -70,11 +70,11 @@ namespace norsalor
         {
             if (checkBox_pwmout_10_invert.Checked == true)
             {
-                sendToModbus(183, (short)1);
+                sendToModbus(183, 1);
             }
             if (checkBox_pwmout_10_invert.Checked == false)
             {
-                sendToModbus(183, (short)0);
+                sendToModbus(183, 0);
             }
         }
 
@@ -82,11 +82,11 @@ namespace norsalor
         {
             if (checkBox_pwmout_11_invert.Checked == true)
             {
-                sendToModbus(184, (short)1);
+                sendToModbus(184, 1);
             }
             if (checkBox_pwmout_11_invert.Checked == false)
             {
-                sendToModbus(184, (short)0);
+                sendToModbus(184, 0);
             }
         }
 
@@ -94,11 +94,11 @@ namespace norsalor
         {
             if (checkBox_pwmout_12_invert.Checked == true)
             {
-                sendToModbus(185, (short)1);
+                sendToModbus(185, 1);
             }
             if (checkBox_pwmout_12_invert.Checked == false)
             {
-                sendToModbus(185, (short)0);
+                sendToModbus(185, 0);
             }
         }
 
@@ -569,11 +569,11 @@ namespace norsalor
         {
             if (checkBox_vswitch_1_enable.Checked == true)
             {
-                sendToModbus(1200, (short)1);
+                sendToModbus(1200, 1);
             }
             if (checkBox_vswitch_1_enable.Checked == false)
             {
-                sendToModbus(1200, (short)0);
+                sendToModbus(1200, 0);
             }
         }
 
@@ -581,11 +581,11 @@ namespace norsalor
         {
             if (checkBox_vswitch_2_enable.Checked == true)
             {
-                sendToModbus(1201, (short)1);
+                sendToModbus(1201, 1);
             }
             if (checkBox_vswitch_2_enable.Checked == false)
             {
-                sendToModbus(1201, (short)0);
+                sendToModbus(1201, 0);
             }
         }
 
@@ -762,11 +762,11 @@ namespace norsalor
         {
             if (checkBox_thruster_bow_enabled.Checked == true)
             {
-                sendToModbus(880, (short)1);
+                sendToModbus(880, 1);
             }
             if (checkBox_thruster_bow_enabled.Checked == false)
             {
-                sendToModbus(880, (short)0);
+                sendToModbus(880, 0);
             }
         }
 
@@ -820,11 +820,11 @@ namespace norsalor
         {
             if (checkBox_thruster_traverse_enabled.Checked == true)
             {
-                sendToModbus(884, (short)1);
+                sendToModbus(884, 1);
             }
             if (checkBox_thruster_traverse_enabled.Checked == false)
             {
-                sendToModbus(884, (short)0);
+                sendToModbus(884, 0);
             }
         }
 
@@ -878,7 +878,7 @@ namespace norsalor
                 // Maps the value so 1500 is the center and 500 units reach the panel edge. With a
                 // 200 px panel, 2000 gives +100 px and 1250 gives -50 px. The cast applies before
                 // the subtraction, and integer division truncates toward zero.
-                int populatedWidth = (int)(bthrusterInputValue - 1500) * halfPanelWidth / 500;
+                int populatedWidth = (bthrusterInputValue - 1500) * halfPanelWidth / 500;
                 System.Drawing.Point startPoint = new(centerX, centerY);
                 System.Drawing.Point endPoint = new(centerX + populatedWidth, centerY);
                 e.Graphics.DrawLine(linePen, startPoint, endPoint);

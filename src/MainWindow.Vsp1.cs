@@ -27,7 +27,7 @@ public partial class MainWindow : Form
                 if (readHoldingArray[0] > 900 && readHoldingArray[0] < 2100)
                 {
                     // Assert data
-                    progressBar_usart8_ch1.Value = (int)readHoldingArray[0];
+                    progressBar_usart8_ch1.Value = readHoldingArray[0];
 
                     // Dirty hack to fool windows graphics update
                     progressBar_usart8_ch1.Value = readHoldingArray[0] - 1;

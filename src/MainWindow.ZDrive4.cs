@@ -21,7 +21,7 @@ namespace norsalor
             {
                 if (optionWindow.ShowDialog() == DialogResult.OK)
                 {
-                    int index = (int)optionWindow.SelectedOption;
+                    int index = optionWindow.SelectedOption;
 
                     // The label is set before the send, so it shows the choice even if the write
                     // throws.

@@ -132,7 +132,7 @@ namespace norsalor
                     // bar, so the next line repeats that assignment.
                     numericUpDown_zdrive_2_traversing_mixer.Value = data[9];
                     // TrackBar.Value outside its Minimum and Maximum throws into the empty catch.
-                    trackBar_zdrive_2_traversing_mixer.Value = (int)data[9];
+                    trackBar_zdrive_2_traversing_mixer.Value = data[9];
                 }
             }
             catch (Exception)
@@ -500,7 +500,7 @@ namespace norsalor
                     numericUpDown_zdrive_3_perpendicular_rotation.Value = data[7];
                     numericUpDown_zdrive_3_traversing_mixer.Value = data[9];
                     // A track bar value outside its range throws into the empty catch.
-                    trackBar_zdrive_3_traversing_mixer.Value = (int)data[9];
+                    trackBar_zdrive_3_traversing_mixer.Value = data[9];
                 }
             }
             catch (Exception)
@@ -820,7 +820,7 @@ namespace norsalor
                     // Raises the mixer ValueChanged handler, which writes 924 back before the
                     // track bar line runs.
                     numericUpDown_zdrive_4_traversing_mixer.Value = data[9];
-                    trackBar_zdrive_4_traversing_mixer.Value = (int)data[9];
+                    trackBar_zdrive_4_traversing_mixer.Value = data[9];
                 }
             }
             catch (Exception)

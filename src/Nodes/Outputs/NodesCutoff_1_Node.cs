@@ -65,14 +65,14 @@ namespace norsalor.Nodes.Outputs
             {
                 if (input != null)
                 {
-                    ((Endpoint)ValueInput).Name = $"PWM Input";
+                    ValueInput.Name = $"PWM Input";
 
                     var pwm1 = input;
                     // Only 0–3500 inclusive is accepted, which fits a short. A value outside that
                     // range leaves the plain label and writes nothing.
                     if (pwm1 != null && pwm1 >= 0 && pwm1 <= 3500)
                     {
-                        ((Endpoint)ValueInput).Name = input != null ? $"PWM Input [{pwm1}]" : "PWM Input";
+                        ValueInput.Name = input != null ? $"PWM Input [{pwm1}]" : "PWM Input";
                         // Every accepted write first sets register 1300 to 1 and then writes the
                         // value. The three inputs target 1302, 1306 and 1304.
                         MainWindow.sendToModbus(1300, 1);
@@ -81,7 +81,7 @@ namespace norsalor.Nodes.Outputs
                 }
                 else
                 {
-                    ((Endpoint)ValueInput).Name = $"PWM Input";
+                    ValueInput.Name = $"PWM Input";
                 }
             });
 
@@ -90,20 +90,20 @@ namespace norsalor.Nodes.Outputs
             {
                 if (input != null)
                 {
-                    ((Endpoint)CutoffInput1).Name = $"Cut-off lower (< 1500us)";
+                    CutoffInput1.Name = $"Cut-off lower (< 1500us)";
 
                     var pwm2 = input;
                     // Same 0–3500 rule. The lower cut-off goes to register 1306.
                     if (pwm2 != null && pwm2 >= 0 && pwm2 <= 3500)
                     {
-                        ((Endpoint)CutoffInput1).Name = input != null ? $"Cut-off lower [{pwm2}]" : "Cut-off lower (< 1500us)";
+                        CutoffInput1.Name = input != null ? $"Cut-off lower [{pwm2}]" : "Cut-off lower (< 1500us)";
                         MainWindow.sendToModbus(1300, 1);
                         MainWindow.sendToModbus(1306, (short)pwm2);
                     }
                 }
                 else
                 {
-                    ((Endpoint)CutoffInput1).Name = $"Cut-off lower (< 1500us)";
+                    CutoffInput1.Name = $"Cut-off lower (< 1500us)";
                 }
             });
 
@@ -112,20 +112,20 @@ namespace norsalor.Nodes.Outputs
             {
                 if (input != null)
                 {
-                    ((Endpoint)CutoffInput2).Name = $"Cut-off upper (> 1500us)";
+                    CutoffInput2.Name = $"Cut-off upper (> 1500us)";
 
                     var pwm3 = input;
                     // Same 0–3500 rule. The upper cut-off goes to register 1304, not 1306.
                     if (pwm3 != null && pwm3 >= 0 && pwm3 <= 3500)
                     {
-                        ((Endpoint)CutoffInput2).Name = input != null ? $"Cut-off upper [{pwm3}]" : "Cut-off upper (> 1500us)";
+                        CutoffInput2.Name = input != null ? $"Cut-off upper [{pwm3}]" : "Cut-off upper (> 1500us)";
                         MainWindow.sendToModbus(1300, 1);
                         MainWindow.sendToModbus(1304, (short)pwm3);
                     }
                 }
                 else
                 {
-                    ((Endpoint)CutoffInput2).Name = $"Cut-off upper (> 1500us)";
+                    CutoffInput2.Name = $"Cut-off upper (> 1500us)";
                 }
             });
         }

@@ -23,7 +23,7 @@ public class NodesGenerator_1_Node : NodeViewModel
         IntegerOutput = new ValueNodeOutputViewModel<int?>
         {
             Name = "PWM",
-            Value = Observable.Return<int?>((int)ModbusRegisterMap.StringToAddressMap.GetAddressByString("ADDR_RW_FUNC_GENERATOR_1"))
+            Value = Observable.Return<int?>(ModbusRegisterMap.StringToAddressMap.GetAddressByString("ADDR_RW_FUNC_GENERATOR_1"))
         };
 
         this.Outputs.Add(IntegerOutput);

@@ -23,7 +23,7 @@ public class NodesGenerator_2_Node : NodeViewModel
         IntegerOutput = new ValueNodeOutputViewModel<int?>
         {
             Name = "PWM",
-            Value = Observable.Return<int?>((int)ModbusRegisterMap.StringToAddressMap.GetAddressByString("ADDR_RW_FUNC_GENERATOR_2"))
+            Value = Observable.Return<int?>(ModbusRegisterMap.StringToAddressMap.GetAddressByString("ADDR_RW_FUNC_GENERATOR_2"))
         };
 
         this.Outputs.Add(IntegerOutput);
