@@ -584,7 +584,6 @@ namespace norsalor
                 if (popup.ShowDialog() == DialogResult.OK)
                 {
                     // Process the selected option
-                    int selectedValue = popup.SelectedOption;
 
                     label_inverter_3_input.Text = popup.SelectedText;
 
@@ -609,7 +608,6 @@ namespace norsalor
                 if (popup.ShowDialog() == DialogResult.OK)
                 {
                     // Process the selected option
-                    int selectedValue = popup.SelectedOption;
 
                     label_inverter_4_input.Text = popup.SelectedText;
 
@@ -634,7 +632,6 @@ namespace norsalor
                 if (popup.ShowDialog() == DialogResult.OK)
                 {
                     // Process the selected option
-                    int selectedValue = popup.SelectedOption;
 
                     label_inverter_5_input.Text = popup.SelectedText;
 
@@ -659,7 +656,6 @@ namespace norsalor
                 if (popup.ShowDialog() == DialogResult.OK)
                 {
                     // Process the selected option
-                    int selectedValue = popup.SelectedOption;
 
                     label_inverter_6_input.Text = popup.SelectedText;
 
@@ -684,7 +680,6 @@ namespace norsalor
                 if (popup.ShowDialog() == DialogResult.OK)
                 {
                     // Process the selected option
-                    int selectedValue = popup.SelectedOption;
 
                     label_inverter_7_input.Text = popup.SelectedText;
 
@@ -709,7 +704,6 @@ namespace norsalor
                 if (popup.ShowDialog() == DialogResult.OK)
                 {
                     // Process the selected option
-                    int selectedValue = popup.SelectedOption;
 
                     label_inverter_8_input.Text = popup.SelectedText;
 
@@ -734,7 +728,6 @@ namespace norsalor
                 if (popup.ShowDialog() == DialogResult.OK)
                 {
                     // Process the selected option
-                    int selectedValue = popup.SelectedOption;
 
                     label_inverter_9_input.Text = popup.SelectedText;
 

@@ -26,7 +26,6 @@ namespace norsalor
 
             // Draw the vertical line in the middle
             int middleX = panelWidth / 2;
-            int middleY = panelHeight / 2;
             int lineLength = (int)(panelHeight * 0.6); // 40% smaller
             // This centres the line vertically. For a panel 200 pixels high, the line is 120 long
             // and runs from 40 to 160.

@@ -455,7 +455,6 @@ namespace norsalor
             {
                 if (slotOptionForm.ShowDialog() == DialogResult.OK)
                 {
-                    int selectedOption = slotOptionForm.SelectedOption;
                     label_switch_1_input_1.Text = slotOptionForm.SelectedText;
                 }
                 else
@@ -476,7 +475,6 @@ namespace norsalor
             {
                 if (slotOptionForm.ShowDialog() == DialogResult.OK)
                 {
-                    int selectedOption = slotOptionForm.SelectedOption;
                     label_switch_1_input_2.Text = slotOptionForm.SelectedText;
                 }
                 else

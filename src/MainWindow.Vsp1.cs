@@ -517,7 +517,6 @@ public partial class MainWindow : Form
             {
                 // Option selected successfully
                 int selectedOption = dialogForm.SelectedOption;
-                string selectedText = dialogForm.SelectedText;
 
                 // Use the selected option and text as needed
 
@@ -584,7 +583,6 @@ public partial class MainWindow : Form
             if (result == DialogResult.OK)
             {
                 // Option selected successfully
-                int selectedOption = dialogForm.SelectedOption;
 
                 // Use the selected option and text as needed
                 label_vsp1_input_steering.Text = dialogForm.SelectedText;

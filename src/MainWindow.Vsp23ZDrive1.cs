@@ -197,7 +197,6 @@ namespace norsalor
                 if (result == DialogResult.OK)
                 {
                     // This handler only updates the label and writes no register.
-                    int selectedOption = pwm_slotsForm.SelectedOption;
                     label_vsp3_input_steering.Text = pwm_slotsForm.SelectedText;
                 }
                 else
@@ -637,7 +636,6 @@ namespace norsalor
 
                 if (result == DialogResult.OK)
                 {
-                    int selectedOption = pwm_slotsForm.SelectedOption;
                     label_vsp3_input_steering.Text = pwm_slotsForm.SelectedText;
                 } else
                 {
