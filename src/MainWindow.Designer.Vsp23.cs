@@ -278,7 +278,7 @@ namespace norsalor
             // 
             panel_vsp2_mapped_mode.Controls.Add(label_vsp2_input_traversing);
             panel_vsp2_mapped_mode.Controls.Add(label_vsp2_input_throttle);
-            panel_vsp2_mapped_mode.Controls.Add(label_vsp3_input_steering);
+            panel_vsp2_mapped_mode.Controls.Add(label_vsp2_input_steering);
             panel_vsp2_mapped_mode.Controls.Add(button_vsp2_traversing_input);
             panel_vsp2_mapped_mode.Controls.Add(label368);
             panel_vsp2_mapped_mode.Controls.Add(button_vsp2_throttle_input);
@@ -314,16 +314,16 @@ namespace norsalor
             label_vsp2_input_throttle.TabIndex = 23;
             label_vsp2_input_throttle.Text = "None";
             // 
-            // label_vsp3_input_steering
+            // label_vsp2_input_steering
             // 
-            label_vsp3_input_steering.AutoSize = true;
-            label_vsp3_input_steering.Cursor = Cursors.Hand;
-            label_vsp3_input_steering.Font = new Font("Segoe UI", 9F, FontStyle.Bold | FontStyle.Underline);
-            label_vsp3_input_steering.Location = new Point(133, 7);
-            label_vsp3_input_steering.Name = "label_vsp3_input_steering";
-            label_vsp3_input_steering.Size = new Size(47, 20);
-            label_vsp3_input_steering.TabIndex = 22;
-            label_vsp3_input_steering.Text = "None";
+            label_vsp2_input_steering.AutoSize = true;
+            label_vsp2_input_steering.Cursor = Cursors.Hand;
+            label_vsp2_input_steering.Font = new Font("Segoe UI", 9F, FontStyle.Bold | FontStyle.Underline);
+            label_vsp2_input_steering.Location = new Point(133, 7);
+            label_vsp2_input_steering.Name = "label_vsp2_input_steering";
+            label_vsp2_input_steering.Size = new Size(47, 20);
+            label_vsp2_input_steering.TabIndex = 22;
+            label_vsp2_input_steering.Text = "None";
             // 
             // button_vsp2_traversing_input
             // 

@@ -627,7 +627,7 @@ namespace norsalor
             panel_vsp2_mapped_mode = new System.Windows.Forms.Panel();
             label_vsp2_input_traversing = new System.Windows.Forms.Label();
             label_vsp2_input_throttle = new System.Windows.Forms.Label();
-            label_vsp3_input_steering = new System.Windows.Forms.Label();
+            label_vsp2_input_steering = new System.Windows.Forms.Label();
             button_vsp2_traversing_input = new System.Windows.Forms.Button();
             label368 = new System.Windows.Forms.Label();
             button_vsp2_throttle_input = new System.Windows.Forms.Button();

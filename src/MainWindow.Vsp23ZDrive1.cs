@@ -197,7 +197,7 @@ namespace norsalor
                 if (result == DialogResult.OK)
                 {
                     // This handler only updates the label and writes no register.
-                    label_vsp3_input_steering.Text = pwm_slotsForm.SelectedText;
+                    label_vsp2_input_steering.Text = pwm_slotsForm.SelectedText;
                 }
                 else
                 {
@@ -636,7 +636,7 @@ namespace norsalor
 
                 if (result == DialogResult.OK)
                 {
-                    label_vsp3_input_steering.Text = pwm_slotsForm.SelectedText;
+                    label_vsp2_input_steering.Text = pwm_slotsForm.SelectedText;
                 } else
                 {
                     MessageBox.Show("No option selected.");

@@ -991,7 +991,7 @@ namespace norsalor
         private Panel panel_vsp2_mapped_mode;
         private Label label_vsp2_input_traversing;
         private Label label_vsp2_input_throttle;
-        private Label label_vsp3_input_steering;
+        private Label label_vsp2_input_steering;
         private Button button_vsp2_traversing_input;
         private Label label368;
         private Button button_vsp2_throttle_input;
