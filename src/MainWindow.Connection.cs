@@ -874,12 +874,12 @@ namespace norsalor
                 if (isConnected)
                 {
 
+                    var actualValue = _client.ReadHoldingRegisters<short>(slaveId, startingAddress, numberOfRegisters);
                     // The enable handlers are detached while the checkboxes are set from the
                     // device, so loading state does not write the same value straight back to
                     // registers 1300 and 1301.
                     checkBox_cutoffs_1_enabled.CheckedChanged -= checkBox_cutoffs_1_enabled_CheckedChanged;
                     checkBox_cutoffs_2_enabled.CheckedChanged -= checkBox_cutoffs_2_enabled_CheckedChanged;
-                    var actualValue = _client.ReadHoldingRegisters<short>(slaveId, startingAddress, numberOfRegisters);
                     // Only 1 and 0 change the checkbox; any other register value leaves it as it
                     // was. A value of 0 unchecks the box but does not disable the panel here.
                     if (actualValue[0] == 1)
@@ -917,8 +917,6 @@ namespace norsalor
             }
             catch
             {
-                checkBox_cutoffs_1_enabled.CheckedChanged += checkBox_cutoffs_1_enabled_CheckedChanged;
-                checkBox_cutoffs_2_enabled.CheckedChanged += checkBox_cutoffs_2_enabled_CheckedChanged;
             }
         }
 
